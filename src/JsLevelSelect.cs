@@ -1,0 +1,171 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class JsLevelSelect : MonoBehaviour
+{
+	private JsMenu jsMenuRef;
+
+	public GameObject levelGrid;
+
+	public GameObject levelGridBackground;
+
+	public GameObject levelGridBackgroundBorder;
+
+	public GameObject levelGridStar;
+
+	public GameObject levelGridExpert;
+
+	public bool nextLevelSelectMenu;
+
+	public int numOfLevels;
+
+	public int firstLevelOnPage;
+
+	public bool initiated;
+
+	private GameObject levelGridInstance;
+
+	private GameObject levelGridBackgroundInstance;
+
+	private GameObject levelGridBackgroundBorderInstance;
+
+	private GameObject levelGridExpertInstance;
+
+	private int levelSizeSelection;
+
+	private int levelPipeSelection;
+
+	private int j;
+
+	private int k = 2;
+
+	public virtual void OnEnable()
+	{
+		object obj = true;
+		// Only an initialised picker rebuilds on enable; before Init there is no selection to
+		// draw.
+		if (RuntimeServices.EqualityOperator(initiated, obj))
+		{
+			Refresh(((Component)this).gameObject.name);
+		}
+	}
+
+	public virtual void Init(int pageNo)
+	{
+		jsMenuRef = (JsMenu)GameObject.Find("MenuContainer").GetComponent("JsMenu");
+		levelSizeSelection = jsMenuRef.levelSizeSelection;
+		levelPipeSelection = jsMenuRef.levelPipeSelection;
+		int levelCount = FlowLevels.GetLevelCount(levelSizeSelection, levelPipeSelection);
+		// Each page holds 25 levels, laid out as five rows of five.
+		firstLevelOnPage = pageNo * 25;
+		// numOfLevels is an exclusive end index, not a count: page 1 of 60 levels gives first 25,
+		// end 50; page 2 gives 50 to 60.
+		numOfLevels = ((firstLevelOnPage + 25 <= levelCount) ? (firstLevelOnPage + 25) : levelCount);
+		createLevelGrid(levelGrid, numOfLevels, firstLevelOnPage, levelSizeSelection, levelPipeSelection);
+		initiated = true;
+	}
+
+	public virtual void createLevelGrid(GameObject obj, int numOfLevels, int firstLevelOnPage, int lvlSizeSelected, int lvlPipeSelected)
+	{
+		int num = firstLevelOnPage;
+		while (num < numOfLevels)
+		{
+			// Level data is 1-based while num is 0-based.
+			LevelData levelData = GameData.GetLevelData(lvlSizeSelected, lvlPipeSelected, num + 1);
+			int reward = levelData.reward;
+			// The first position call per button moves to the next row when needed; later calls
+			// for the same button reuse that row.
+			levelGridInstance = (GameObject)(UnityEngine.Object)Instantiate(obj, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num), Quaternion.identity);
+			// The small z offsets keep background and border behind the label.
+			levelGridBackgroundInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackground, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0f, 0f, 0.1f), Quaternion.Euler(180f, 0f, 0f));
+			levelGridInstance.transform.parent = ((Component)this).transform;
+			levelGridBackgroundInstance.transform.parent = levelGridInstance.transform;
+			((TextMesh)levelGridInstance.GetComponent(typeof(TextMesh))).text = (num + 1).ToString();
+			levelGridInstance.name = RuntimeServices.op_Addition(RuntimeServices.op_Addition(lvlSizeSelected, "_"), num + 1);
+			levelGridBackgroundBorderInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackgroundBorder, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0f, 0f, 0.12f), Quaternion.Euler(-90f, 0f, 0f));
+			levelGridBackgroundBorderInstance.transform.parent = levelGridInstance.transform;
+			levelGridBackgroundInstance.renderer.material.shader = Shader.Find("Transparent/Cutout/Soft Edge Unlit");
+			levelGridBackgroundInstance.renderer.material.SetFloat("_Cutoff", 1f);
+			Vector3 scale = new Vector3(0.06f, 0.06f, 0.06f);
+			// A reward of 4 marks an expert clear: green background and an expert badge besides
+			// three stars.
+			if (reward == 4)
+			{
+				levelGridBackgroundInstance.renderer.material.color = new Color(0f, 1f, 0f, 0.3f);
+			}
+			else
+			{
+				levelGridBackgroundInstance.renderer.material.color = new Color(0.3f, 0.3f, 0.3f, 0.5f);
+			}
+			// Each star threshold is cumulative, so reward 3 places three stars, spaced 0.5 apart.
+			if (reward >= 1)
+			{
+				levelGridExpertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(-0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridExpertInstance.transform.parent = levelGridInstance.transform;
+				levelGridExpertInstance.transform.localScale = scale;
+			}
+			if (reward >= 2)
+			{
+				levelGridExpertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridExpertInstance.transform.parent = levelGridInstance.transform;
+				levelGridExpertInstance.transform.localScale = scale;
+			}
+			if (reward >= 3)
+			{
+				levelGridExpertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridExpertInstance.transform.parent = levelGridInstance.transform;
+				levelGridExpertInstance.transform.localScale = scale;
+			}
+			if (reward == 4)
+			{
+				GameObject gameObject = (GameObject)(UnityEngine.Object)Instantiate(levelGridExpert, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0.61f, -0.59f, -0.15f), Quaternion.Euler(0f, 0f, -70f));
+				gameObject.transform.parent = levelGridInstance.transform;
+				gameObject.transform.localScale = new Vector3(0.4f, 0.4f, 0.4f);
+			}
+			j++;
+			num++;
+		}
+	}
+
+	public virtual void Refresh(string targetLocation)
+	{
+		JsLevelSelect jsLevelSelect = this;
+		jsLevelSelect.DestroyButtons(targetLocation);
+		// Reuses the page bounds and selections saved by Init rather than rereading the menu.
+		createLevelGrid(levelGrid, numOfLevels, firstLevelOnPage, levelSizeSelection, levelPipeSelection);
+	}
+
+	private void DestroyButtons(string targetLocation)
+	{
+		Component[] componentsInChildren = GameObject.Find(targetLocation).GetComponentsInChildren(typeof(Transform));
+		int i = 0;
+		Component[] array = componentsInChildren;
+		for (int length = ((Array)array).Length; i < length; i++)
+		{
+			// Every child transform except the named root is destroyed, so all buttons and their
+			// decorations go.
+			if (RuntimeServices.EqualityOperator(((UnityEngine.Object)(Transform)array[i]).name, targetLocation) != true)
+			{
+				UnityEngine.Object.Destroy(((Component)(Transform)array[i]).gameObject);
+			}
+		}
+		// Resetting j and k restores the top-left starting slot for the next grid.
+		j = 0;
+		k = 2;
+	}
+
+	public virtual Vector3 LevelSelectButtonsPosition(GameObject @object, int number)
+	{
+		Bounds bounds = @object.renderer.bounds;
+		// Every call advances the layout: when j reaches 5 the column resets to 0 and k drops by
+		// 2, so it must run once per button, before j is incremented.
+		Vector3 result = (j < 5) ? new Vector3((float)j * 2f - bounds.size.x * 2f, k, 0f) : new Vector3((float)(j = 0) * 2f - bounds.size.x * 2f, k -= 2, 0f);
+		return result;
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -180,11 +180,11 @@ public class FlowCube : MonoBehaviour
 		float base_1 = location.x;
 		if (base_1 == 0)
 		{
-			translation = new Vector3(location.z-_size/2+y2,_size/2-location.y-y2,0-_size/2-x2);
+			translation = new Vector3(location.z-_size/2+y2,_size/2-location.y-y2,0f-_size/2-x2);
 			rotation = new Vector3(0, 180, 0);
 		}else if (base_1 == 1)
 		{
-			translation = new Vector3(location.z-_size/2+y2,0-_size/2-x2,location.y-_size/2+y2);
+			translation = new Vector3(location.z-_size/2+y2,0f-_size/2-x2,location.y-_size/2+y2);
 			rotation = new Vector3(90, 0, 180);
 		}else if (base_1 == 2)
 		{
@@ -200,7 +200,7 @@ public class FlowCube : MonoBehaviour
 			rotation = new Vector3(270,0,270);
 		}else if (base_1 == 5)
 		{
-			translation = new Vector3(0-_size/2-x2,_size/2-location.y-y2,_size/2-location.z-y2);
+			translation = new Vector3(0f-_size/2-x2,_size/2-location.y-y2,_size/2-location.z-y2);
 			rotation = new Vector3(0, 270, 0);
 		}
 		cube = Object.Instantiate(GraphicsCollection.instance.cubePlane, translation, Quaternion.identity) as Transform;

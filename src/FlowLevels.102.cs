@@ -5,23 +5,8 @@ using UnityScript.Lang;
 /// Holds fixed level data. Each level method fills the two static arrays in step, so entry i of
 /// currentLevel and entry i of currentPaths describe the same pair.
 /// </summary>
-[System.Serializable]
-public class FlowLevels {
+public partial class FlowLevels {
 
-    /// <summary>
-    /// Each entry is a two-element Array of Vector3 endpoints, given as (face, row, column). The
-    /// field is static, so every FlowLevels instance shares it, and a level method called on any
-    /// instance replaces it for all of them. It stays null until some level method has run.
-    /// </summary>
-    [System.NonSerialized]
-    static public Array currentLevel;
-    /// <summary>
-    /// Each entry is an Array of Vector3 cells for the pair at the same index. Elements are stored
-    /// as untyped objects, so readers must cast them back to Array and Vector3. The components are
-    /// floats and must be converted before they are used as indices.
-    /// </summary>
-    [System.NonSerialized]
-    static public Array currentPaths;
 
     /// <summary>
     /// Builds sixteen pairs on faces 0 to 5, with rows and columns 0 to 3. The path lengths add up

@@ -7,16 +7,9 @@ using Array = UnityScript.Lang.Array;
 /// stage, and calling a stage method on any instance overwrites it. Entry i of currentLevel is a
 /// colour's endpoint pair and entry i of currentPaths is that colour's route.
 /// </summary>
-[System.Serializable]
-public class FlowLevels {
+public partial class FlowLevels {
 
-	//Current Level
-	[NonSerialized]
-	public static Array currentLevel; 
 
-	//Current Soution
-	[NonSerialized]
-	public static Array currentPaths;
 
 	/// <summary>
 	/// Replaces both static lists with fresh arrays, so a caller that kept a reference to the

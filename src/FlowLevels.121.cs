@@ -2,21 +2,9 @@
 /// Each level method overwrites the two static collections with one stage's endpoint pairs and
 /// solution paths. Calling another level method replaces them for every reader.
 /// </summary>
-[System.Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-    /// <summary>
-    /// Static, so all FlowLevels instances share one current stage. Each entry is a two-element
-    /// Array holding one endpoint pair.
-    /// </summary>
-    [System.NonSerialized]
-    public static UnityScript.Lang.Array currentLevel; 
 
-    /// <summary>
-    /// Static and parallel to currentLevel: entry i is the ordered cell list for pair i.
-    /// </summary>
-    [System.NonSerialized]
-    public static UnityScript.Lang.Array currentPaths; 
 
     /// <summary>
     /// Builds one stage into the shared static collections. Entry i of currentLevel is the endpoint

@@ -5,13 +5,8 @@ using Array = UnityScript.Lang.Array;
 /// Both arrays are static, so every instance shares them, and whichever level method ran last
 /// defines the current puzzles.
 /// </summary>
-[System.Serializable]
-public class FlowLevels {
+public partial class FlowLevels {
 
-	[System.NonSerialized]
-	public static Array currentLevel;
-	[System.NonSerialized]
-	public static Array currentPaths;
 
 /// <summary>
 /// This level has ten puzzles with paths of 4 to 15 cells. The cells used span x 0 to 5, y 0 to 3

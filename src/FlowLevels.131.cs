@@ -7,21 +7,8 @@ using Object = UnityEngine.Object;
 /// discards the other. Entry i of currentLevel always pairs with entry i of currentPaths, because
 /// both are pushed in the same order.
 /// </summary>
-[System.SerializableAttribute()]
-public class FlowLevels : System.Object
+public partial class FlowLevels : System.Object
 {
-	/// <summary>
-	/// Holds one two-element array per level, start cell then end cell. Being static, it is shared
-	/// by every FlowLevels instance and is not part of serialized instance data.
-	/// </summary>
-	[System.NonSerialized()]
-	public static UnityScript.Lang.Array currentLevel;
-	/// <summary>
-	/// Holds one array of cells per level, giving the full solution from start to end. Its first
-	/// cell always equals the level's start and its last cell equals its end.
-	/// </summary>
-	[System.NonSerialized()]
-	public static UnityScript.Lang.Array currentPaths;
 	
 	/// <summary>
 	/// Loads the pack of ten levels. Calling it again yields the same ten entries, not twenty.

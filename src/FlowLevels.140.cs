@@ -5,18 +5,8 @@ using UnityArray = UnityScript.Lang.Array;
 /// <summary>
 /// Each level method rebuilds both shared lists from literal data and returns nothing.
 /// </summary>
-[Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-    /// <summary>
-    /// Static, so every FlowLevels instance reads and overwrites the same level. Only the data from
-    /// the most recently called level method is visible.
-    /// </summary>
-    [NonSerialized] public static UnityArray currentLevel;
-    /// <summary>
-    /// One path per endpoint pair in currentLevel, kept in the same order.
-    /// </summary>
-    [NonSerialized] public static UnityArray currentPaths;
 
     /// <summary>
     /// There are eight pairs, with paths of 11+12+19+10+13+10+9+12 = 96 cells. That equals 6 × 4 ×

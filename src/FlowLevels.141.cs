@@ -1,5 +1,6 @@
 using System;
 using UnityScript.Lang;
+using Array = UnityScript.Lang.Array;
 
 public partial class FlowLevels : object
 {

@@ -5,22 +5,9 @@ using UnityEngine;
 /// Holds level data only. Loading a level writes into two static lists, so every instance and every
 /// reader sees whichever level was loaded last.
 /// </summary>
-[Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-	/// <summary>
-	/// One entry per pair, each a two-element Array holding the start cell and then the end cell.
-	/// Vector3 is a struct, so it is boxed when stored and readers must cast it back from object.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentLevel;
 
-	/// <summary>
-	/// Entry i is the solution for pair i of currentLevel. The first cell equals that pair's start
-	/// and the last cell equals its end, so reordering one list without the other breaks the match.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentPaths;
 
 	/// <summary>
 	/// Eight pairs with path lengths 9+7+9+7+5+8+3+6 = 54. Each of the 54 cells with x 0 to 5, y 0

@@ -6,24 +6,9 @@ using UnityScript.Lang;
 /// 5) picks the face and whose second and third components (0 to 2) pick the cell on that face.
 /// Every level routine fills the two static lists below, and the rest of the game reads them.
 /// </summary>
-[Serializable]
-public class FlowLevels : object
+public partial class FlowLevels : object
 {
-	/// <summary>
-	/// Endpoint pairs of the loaded level. Each entry is a two-element Array holding the start cell
-	/// and the end cell. Entry i belongs with entry i of currentPaths, so a pair and its route must
-	/// always be pushed together and in the same order.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentLevel;
 
-	/// <summary>
-	/// Solution routes of the loaded level, one per pair in currentLevel and at the same index.
-	/// Each route runs from the pair's first cell to its second cell, including both. Because the
-	/// field is static, every FlowLevels instance shares the last level loaded.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentPaths;
 
 	/// <summary>
 	/// Loads eight pairs. The route lengths are 7+7+7+6+7+6+7+7 = 54, which is exactly 6 faces x 9

@@ -4,23 +4,8 @@
 /// cells with x in 0..5 and y, z in 0..2 (6 × 3 × 3 = 54), so each cell of that box belongs to
 /// exactly one route.
 /// </summary>
-[System.Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-	/// <summary>
-	/// Static, so it is shared by every FlowLevels instance. Calling a level method on any instance
-	/// replaces it for all readers. Each entry is a two-element array of Vector3 holding the start
-	/// cell and then the end cell of one colour.
-	/// </summary>
-	[System.NonSerialized]
-	public static UnityScript.Lang.Array currentLevel;
-	/// <summary>
-	/// Index i here goes with index i of currentLevel: the route for pair i starts at its first
-	/// cell and ends at its second. Both lists must be pushed in the same order, or routes get
-	/// attached to the wrong colour.
-	/// </summary>
-	[System.NonSerialized]
-	public static UnityScript.Lang.Array currentPaths;
 	/// <summary>
 	/// Six pairs, with routes of 11, 11, 10, 6, 10 and 6 cells (total 54). Both lists are rebuilt
 	/// from scratch, so nothing from a previously loaded level carries over.

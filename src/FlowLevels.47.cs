@@ -6,21 +6,8 @@ using UnityScript.Lang;
 /// Holds three fixed puzzles. Each level method fills the two static lists below, which every
 /// instance shares, so a call replaces whatever level was loaded before.
 /// </summary>
-[System.Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {	
-	/// <summary>
-	/// One entry per pipe: a two-element Array holding that pipe's endpoints. Stays null until a
-	/// level method runs.
-	/// </summary>
-	[System.NonSerialized]
-	static public Array currentLevel = null;
-	/// <summary>
-	/// Solution path for each pipe, at the same index as its endpoint pair in currentLevel. The two
-	/// lists must be pushed in step or pairs and paths stop matching.
-	/// </summary>
-	[System.NonSerialized]
-	static public Array currentPaths = null;
 		
 	/// <summary>
 	/// Loads 12 endpoint pairs and their paths. The path lengths add up to 54, which is 6 × 3 × 3,

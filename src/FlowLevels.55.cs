@@ -1,12 +1,7 @@
 using UnityEngine;
 using UnityScript.Lang;
 
-[System.Serializable]
-public class FlowLevels {
-	[System.NonSerialized]
-	static public UnityScript.Lang.Array currentLevel;
-	[System.NonSerialized]
-	static public UnityScript.Lang.Array currentPaths;
+public partial class FlowLevels {
 
 	/// <summary>
 	/// Coordinates here stay within x 0 to 5, y 0 to 2 and z 0 to 2, which gives 6 * 3 * 3 = 54

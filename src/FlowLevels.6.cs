@@ -5,24 +5,9 @@ using System;
 /// Array [start, end] per pair. currentPaths holds, at the same index, the sequence of cells that
 /// joins that pair.
 /// </summary>
-[Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-	/// <summary>
-	/// Endpoint pairs of the level loaded last. The field is static, so every FlowLevels instance
-	/// and every reader share one copy. A level method replaces the whole Array, so a reference
-	/// cached before the call still points at the previous level.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentLevel;
 
-	/// <summary>
-	/// Solution paths, aligned by index with currentLevel. Entry i begins with currentLevel[i][0]
-	/// and ends with currentLevel[i][1]. Every path in these levels has at least three cells,
-	/// counting both endpoints.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentPaths;
 
 	/// <summary>
 	/// Ten pairs. The path lengths 4+7+7+6+6+3+5+7+6+3 sum to 54, which is 6×3×3: x runs 0–5 and y

@@ -2,21 +2,8 @@
 /// Holds one method per stage. Each method replaces the shared level and path arrays, so only the
 /// most recently called stage is available at any time.
 /// </summary>
-[System.Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-    /// <summary>
-    /// Static, so it is shared by every FlowLevels instance and every stage method writes the same
-    /// array. Each entry is a two-element array of Vector3 grid points that must be joined.
-    /// </summary>
-    [System.NonSerialized] 
-	public static UnityScript.Lang.Array currentLevel;
-	/// <summary>
-	/// Static and parallel to currentLevel. Each entry is the ordered list of Vector3 points for
-	/// the pair at the same index, including both endpoints.
-	/// </summary>
-	[System.NonSerialized] 
-	public static UnityScript.Lang.Array currentPaths;
 	
 	/// <summary>
 	/// The 14 paths here hold 4+5+4+5+4+4+4+3+5+4+3+3+3+3 = 54 points, which equals 6×3×3, the

@@ -5,21 +5,8 @@ using Array = UnityScript.Lang.Array;
 		/// Holds level data as methods that each overwrite the two static arrays below. No method
 		/// reads them, so calling the same level twice gives equal data in fresh arrays.
 		/// </summary>
-		[System.Serializable]
-		public class FlowLevels
+		public partial class FlowLevels
 		{
-			/// <summary>
-			/// Static, so every FlowLevels instance shares one current level. Whichever level
-			/// method ran last decides what is here.
-			/// </summary>
-			[NonSerialized]
-			public static Array currentLevel;
-			/// <summary>
-			/// Entry i here is the solution for pair i in currentLevel. Both arrays are filled in
-			/// the same push order and must stay the same length.
-			/// </summary>
-			[NonSerialized]
-			public static Array currentPaths;
 			/// <summary>
 			/// Each pair is an Array of two Vector3 endpoints. Its path starts at the first
 			/// endpoint and ends at the second, e.g. (5,1,1) to (4,0,0) below. Coordinates stay

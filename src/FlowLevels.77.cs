@@ -7,23 +7,8 @@ using UnityScript.Lang;
 /// those 24 cells exactly once. An edit that moves a cell from one path to another has to keep that
 /// cover, with no cell shared and none skipped.
 /// </summary>
-[System.Serializable]
-public class FlowLevels {
+public partial class FlowLevels {
 
-	/// <summary>
-	/// One two-element Array per pair, holding the start endpoint and then the end endpoint as
-	/// Vector3 cells. Being static, it is shared by every instance, and whichever level method ran
-	/// last decides what the rest of the game reads.
-	/// </summary>
-	[System.NonSerialized]
-	public static Array currentLevel;
-	/// <summary>
-	/// Parallel to currentLevel: entry i is the path for pair i. It runs from that pair's first
-	/// endpoint to its second, and both endpoints are included. Changing an endpoint in one list
-	/// without the other breaks that match.
-	/// </summary>
-	[System.NonSerialized]
-	public static Array currentPaths;
 
 	/// <summary>
 	/// Replaces the current level rather than adding to it. Any caller still holding the previous

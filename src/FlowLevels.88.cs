@@ -8,24 +8,9 @@ using UnityScript.Lang;
 /// step: entry i of currentLevel is a pair of endpoints, and entry i of currentPaths is the
 /// solution path for that same pair.
 /// </summary>
-[Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-	/// <summary>
-	/// Each entry is a two-element array of boxed Vector3: the first and last cell of one path.
-	/// Because the field is static, every instance and every caller sees the level loaded most
-	/// recently.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentLevel;
 
-	/// <summary>
-	/// Each entry is an array of boxed Vector3 cells, read back as object. Its first cell equals
-	/// element 0 of the matching pair in currentLevel, and its last cell equals element 1. Pushing
-	/// to one array without the other breaks the index match for every later pair.
-	/// </summary>
-	[NonSerialized]
-	public static UnityScript.Lang.Array currentPaths;
 
 	/// <summary>
 	/// Loads one level of 14 endpoint pairs. Coordinates are whole-number floats with x in 0..5, y

@@ -7,25 +7,9 @@ using Array = UnityScript.Lang.Array;
 /// is a two-element Array holding a pair's first and second endpoint. Entry i of currentPaths is
 /// the ordered list of cells joining that pair.
 /// </summary>
-[Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-    /// <summary>
-    /// This is an untyped UnityScript Array, so readers get each entry back as object and must cast
-    /// it to Array and then each element to Vector3. A level method assigns a new Array here rather
-    /// than clearing the old one, so a reference taken before a load still holds the earlier
-    /// puzzle.
-    /// </summary>
-    [NonSerialized]
-    public static Array currentLevel;
 
-    /// <summary>
-    /// After a level method returns, this list has the same length and order as currentLevel. Each
-    /// path's first cell equals its pair's first endpoint and its last cell equals the pair's
-    /// second endpoint.
-    /// </summary>
-    [NonSerialized]
-    public static Array currentPaths;
 
     /// <summary>
     /// Loads 14 pairs. Coordinates run x 0 to 5, y 0 to 3 and z 0 to 3. They are whole numbers

@@ -7,22 +7,9 @@ using Array = UnityScript.Lang.Array;
 /// Stage data lives in two static lists that every instance shares. Calling a stage method on any
 /// instance replaces whatever the previous stage left there.
 /// </summary>
-[Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-    /// <summary>
-    /// Holds one entry per endpoint pair. Each entry is an Array of two Vector3 values, start then
-    /// end. Elements come back as boxed objects, so readers must cast them to Vector3.
-    /// </summary>
-    [NonSerialized]
-    public static Array currentLevel;
 
-    /// <summary>
-    /// Entry i is the solution route for pair i of currentLevel. It is an Array of Vector3 cells
-    /// that begins with that pair's first endpoint and ends with its second.
-    /// </summary>
-    [NonSerialized]
-    public static Array currentPaths;
 
     /// <summary>
     /// Builds 14 pairs and 14 routes. The route lengths are 6+6+5+10+7+3+5+9+9+4+8+7+7+10 = 96.

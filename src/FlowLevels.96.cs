@@ -6,25 +6,10 @@ using Array = UnityScript.Lang.Array;
 /// Holds the solution data for each level. Every level method writes the static fields below, so
 /// calling it on any instance changes the level seen by all instances.
 /// </summary>
-[Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
 	
-	/// <summary>
-	/// One entry per colour pair. Each entry is a two-element Array of Vector3 cells: the first
-	/// endpoint, then the second. The field starts as null, and the level methods here replace it
-	/// with a new Array.
-	/// </summary>
-	[NonSerialized]
-	public static Array currentLevel;
 	
-	/// <summary>
-	/// Parallel to currentLevel: entry i is the solution path for pair i, listed as cells from the
-	/// pair's first endpoint to its second. Both ends are included, so every path has at least two
-	/// cells.
-	/// </summary>
-	[NonSerialized]
-	public static Array currentPaths;
 	
 	/// <summary>
 	/// Fills 14 pairs and 14 paths. Coordinates stay within x 0-5, y 0-3 and z 0-3. The path

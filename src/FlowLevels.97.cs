@@ -5,22 +5,8 @@ using UnityScript.Lang;
 /// Holds level layouts as static state. Each level method rebuilds currentLevel and currentPaths in
 /// place of whatever an earlier call left there, so all instances share one loaded level at a time.
 /// </summary>
-[System.Serializable]
-public class FlowLevels
+public partial class FlowLevels
 {
-	/// <summary>
-	/// Each entry is a two-element Array of Vector3 endpoints, one per pair of cells to join. Entry
-	/// i pairs with entry i of currentPaths, so the two lists must be pushed in the same order and
-	/// kept the same length.
-	/// </summary>
-	[System.NonSerialized]
-	public  static Array currentLevel;
-	/// <summary>
-	/// Each entry is an Array of Vector3 cells in order. The first cell equals the first endpoint
-	/// of the matching currentLevel pair and the last cell equals the second.
-	/// </summary>
-	[System.NonSerialized]
-	public  static Array currentPaths;
 
 	/// <summary>
 	/// Loads 16 pairs and their solution paths. The path lengths add up to 96, which equals 6 × 4 ×

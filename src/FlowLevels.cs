@@ -74,6 +74,17 @@ public partial class FlowLevels
     }
 
     /// <summary>
+    /// Counts the level methods this class holds into totalLevels.
+    /// </summary>
+    private static void df()
+    {
+        totalLevels = 0;
+        foreach (System.Reflection.MethodInfo method in typeof(FlowLevels).GetMethods())
+            if (method.Name.StartsWith("level_"))
+                totalLevels++;
+    }
+
+    /// <summary>
     /// Returns how many levels exist for a size and pipe count. A size missing from the table makes
     /// category null and the indexer throw. A missing pipe count yields null, which Convert.ToInt32
     /// turns into 0.

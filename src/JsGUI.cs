@@ -112,16 +112,16 @@ public class JsGUI : MonoBehaviour
         // already exists in the scene.
         if (UnityEngine.GameObject.Find("buttonPause") == null && this.levelInProgress == flag)
         {
-            this.createGUIElement(this.buttonPause, ae.BL, new UnityEngine.Vector2(-1.05f, -1.05f), (float)0);
-            this.createGUIElement(this.buttonRetry, ae.TR, new UnityEngine.Vector2(1.55f, -3.5f), (float)-10);
-            this.createGUIElement(this.buttonShowGooBalls, ae.BR, new UnityEngine.Vector2(0.2f, 0.4f), (float)0);
+            this.createGUIElement(this.buttonPause, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.05f, -1.05f), (float)0);
+            this.createGUIElement(this.buttonRetry, ScreenLayoutManager.TR, new UnityEngine.Vector2(1.55f, -3.5f), (float)-10);
+            this.createGUIElement(this.buttonShowGooBalls, ScreenLayoutManager.BR, new UnityEngine.Vector2(0.2f, 0.4f), (float)0);
         }
-        GameObject gameObject = (GameObject)this.createGUIElement(this.currentLevelGUI, ae.TL, new UnityEngine.Vector2(0.05f, -0.7f), (float)-10);
+        GameObject gameObject = (GameObject)this.createGUIElement(this.currentLevelGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -0.7f), (float)-10);
         ((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = (string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((object)FlowLevels.currentLevelSize, "-"), FlowLevels.currentLevelPipes.ToString()), "-"), FlowLevels.currentSelectedLevelNumber.ToString());
-        GameObject gameObject2 = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ae.TL, new UnityEngine.Vector2(0.05f, -1.1f), (float)-10);
+        GameObject gameObject2 = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.1f), (float)-10);
         this.currentPercentageTextMesh = (TextMesh)gameObject2.GetComponent(typeof(TextMesh));
         this.currentPercentageTextMesh.text = (string)RuntimeServices.op_Addition((object)FlowGame.instance.cube.GetCompletionPercentage(), "%");
-        GameObject gameObject3 = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ae.TL, new UnityEngine.Vector2(0.05f, -1.525f), (float)-10);
+        GameObject gameObject3 = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.525f), (float)-10);
         this.pipesConnectedTextMesh = (TextMesh)gameObject3.GetComponent(typeof(TextMesh));
         // The counter starts at "0/<total pipes>" before any pipe is connected.
         this.pipesConnectedTextMesh.text = (string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition("0", "/"), (object)FlowLevels.currentLevelPipes);
@@ -300,7 +300,7 @@ public class JsGUI : MonoBehaviour
             }
             if (this.buttonPauseDestroy == null)
             {
-                this.createGUIElement(this.buttonPause, ae.BL, new UnityEngine.Vector2(-1.05f, -1.05f), (float)0);
+                this.createGUIElement(this.buttonPause, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.05f, -1.05f), (float)0);
             }
         }
     }
@@ -325,9 +325,9 @@ public class JsGUI : MonoBehaviour
 
     public virtual void CreatPauseMenuNav()
     {
-        this.createGUIElement(this.pauseMenu, ae.MC, UnityEngine.Vector2.zero, (float)0);
-        this.createGUIElement(this.buttonResume, ae.BL, new UnityEngine.Vector2(-1.575f, -1.575f), (float)-10);
-        this.createGUIElement(this.buttonQuit, ae.BR, new UnityEngine.Vector2(1.575f, -1.575f), (float)-10);
+        this.createGUIElement(this.pauseMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, (float)0);
+        this.createGUIElement(this.buttonResume, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.575f, -1.575f), (float)-10);
+        this.createGUIElement(this.buttonQuit, ScreenLayoutManager.BR, new UnityEngine.Vector2(1.575f, -1.575f), (float)-10);
         this.CreateBackground(this.background, -9f);
         this.buttonShowGooBallsDestroy.SetActive(false);
         this.animations.scalePressed = 1;
@@ -371,8 +371,8 @@ public class JsGUI : MonoBehaviour
         // is showing or animating.
         if (!this.callLevelCompleteMenuIsPresent && this.animations.scalePressed == 0)
         {
-            GameObject levelCompleteMenu = this.createGUIElement(this.levelCompleteMenu, ae.MC, UnityEngine.Vector2.zero, (float)0);
-            this.createGUIElement(this.buttonQuit, ae.BR, new UnityEngine.Vector2(1.575f, -1.575f), (float)-10);
+            GameObject levelCompleteMenu = this.createGUIElement(this.levelCompleteMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, (float)0);
+            this.createGUIElement(this.buttonQuit, ScreenLayoutManager.BR, new UnityEngine.Vector2(1.575f, -1.575f), (float)-10);
             UnityEngine.Object.Destroy(this.pauseMenuDestroy);
             UnityEngine.Object.Destroy(this.buttonPauseDestroy);
             this.buttonShowGooBallsDestroy.SetActive(false);
@@ -465,15 +465,15 @@ public class JsGUI : MonoBehaviour
     }
 
     /// <summary>
-    /// This instantiates a prefab, anchors it with ae, and parents it under this object. If the
-    /// prefab is one of the tracked ones, it also records the instance in the matching *Destroy
-    /// field, replacing any earlier reference.
+    /// This instantiates a prefab, anchors it with ScreenLayoutManager, and parents it under this
+    /// object. If the prefab is one of the tracked ones, it also records the instance in the
+    /// matching *Destroy field, replacing any earlier reference.
     /// </summary>
     public virtual GameObject createGUIElement(GameObject @object, int positionId, UnityEngine.Vector2 offset, float z)
     {
         GameObject gameObject = null;
         gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(@object, (Vector3)UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
-        ae.AddElement(gameObject, positionId, offset, z);
+        ScreenLayoutManager.AddElement(gameObject, positionId, offset, z);
         // Copying the prefab name drops "(Clone)", so the name checks in Update and the Find calls
         // match.
         gameObject.name = @object.name;
@@ -602,7 +602,7 @@ public class JsGUI : MonoBehaviour
         // The container is shrunk to 0.55 and anchored at the top middle after its children are
         // attached, so they scale along with it.
         gameObject2.transform.localScale = new UnityEngine.Vector3(0.55f, 0.55f, 1f);
-        ae.AddElement(gameObject2, ae.TM, new UnityEngine.Vector2(0f, 0.75f), -10);
+        ScreenLayoutManager.AddElement(gameObject2, ScreenLayoutManager.TM, new UnityEngine.Vector2(0f, 0.75f), -10);
     }
 
     public virtual GameObject GetHitObject()

@@ -71,7 +71,7 @@ public class JsMenu : MonoBehaviour
 	public virtual void Start()
 	{
 		backArrowNav = (GameObject)Object.Instantiate(backArrow, new Vector3((float)0, (float)0, (float)0), Quaternion.identity);
-		ae.AddElement(backArrowNav, ae.BL, new Vector2((float)-1.05, (float)-1), 0);
+		ScreenLayoutManager.AddElement(backArrowNav, ScreenLayoutManager.BL, new Vector2((float)-1.05, (float)-1), 0);
 		backArrowNav.name = backArrow.name;
 		backArrowNav.transform.parent = transform;
 		backArrowNav.active = false;
@@ -82,7 +82,7 @@ public class JsMenu : MonoBehaviour
 			SocialWrapper.Authenticate(new Action<bool>(SignedInCallback));
 		}
 		currentLevelGUIInstance = (GameObject)Object.Instantiate(currentLevelGUI, Vector2.zero, Quaternion.identity);
-		ae.AddElement(currentLevelGUIInstance, ae.TL, new Vector2((float)0.05, (float)-0.7), -10);
+		ScreenLayoutManager.AddElement(currentLevelGUIInstance, ScreenLayoutManager.TL, new Vector2((float)0.05, (float)-0.7), -10);
 		currentLevelGUIInstance.transform.parent = transform;
 		currentLevelGUIInstance.name = "currentLevelGUI";
 		currentLevelGUIText = (TextMesh)currentLevelGUIInstance.GetComponent(typeof(TextMesh));

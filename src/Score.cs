@@ -117,7 +117,7 @@ public class Score : UnityEngine.MonoBehaviour
 
         yield return new UnityEngine.WaitForSeconds(0.4f);
         // The resume button appears only after the total has finished counting.
-        JsGUI.instance.createGUIElement(JsGUI.instance.buttonResume, ae.BL, new UnityEngine.Vector2(-1.575f, -1.575f), -10);
+        JsGUI.instance.createGUIElement(JsGUI.instance.buttonResume, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.575f, -1.575f), -10);
         JsGUI.instance.UpdateScore();
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.coin);
     }

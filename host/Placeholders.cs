@@ -217,13 +217,16 @@ namespace Host
             return managers;
         }
 
-        /// <summary>Drawn at a fifth of its size, so its buttons are laid out large.</summary>
+        /// <summary>
+        /// Shown at 0.18 of its size, 3 units before the camera, so its buttons are laid out large
+        /// and close together.
+        /// </summary>
         private static GameObject PopUp(string name, string message, bool question)
         {
             GameObject popUp = Text(name, null, 0, 0, message);
-            Button(PopUpManager.BUTTON_YES, popUp, question ? -8 : 0, -8, question ? "Yes" : "OK", 12, 5, "buttonPopUp");
+            Button(PopUpManager.BUTTON_YES, popUp, question ? -3.5f : 0, -6, question ? "Yes" : "OK", 5, 3, "buttonPopUp");
             if (question)
-                Button(PopUpManager.BUTTON_NO, popUp, 8, -8, "No", 12, 5, "buttonPopUp");
+                Button(PopUpManager.BUTTON_NO, popUp, 3.5f, -6, "No", 5, 3, "buttonPopUp");
             return popUp;
         }
 
@@ -251,7 +254,7 @@ namespace Host
             menu.nextPageIndicator = Text("nextPageIndicator", null, 0, 0, "o");
             menu.nextPageIndicator.tag = "nextPageIndicator";
             menu.googlePlay = Button("googlePlay", null, 0, 0, "Sign in", 2.5f, 0.8f);
-            menu.googlePlayLoading = new[] { Paged("GooglePlay Loading", null, "Signing in...") };
+            menu.googlePlayLoading = new[] { Text("page", Node("GooglePlay Loading"), 0, 3, "Signing in...").transform.parent.gameObject };
             menu.googlePlayMenu = new[] { Column("GooglePlay Menu", ("button_achievements", "Achievements"), ("button_leaderboards", "Leaderboards"), ("button_sign_out", "Sign out")) };
             menu.currentLevelGUI = CurrentLevelGui();
             menu.tooltip = Mesh(Node("tooltip"), 1, 1);
@@ -441,16 +444,16 @@ namespace Host
         }
 
         /// <summary>
-        /// Shown at the cube's centre and scaled to 0.45, so its content stands 20 units in front
-        /// (9 after scaling), before the cube.
+        /// Shown at the cube's centre, scaled to 0.45 across and not in depth, so its content
+        /// stands 9 units in front, before the cube.
         /// </summary>
         private static GameObject NavigationMenu(string name, string title)
         {
             GameObject menu = Node(name);
-            Text("title", menu, 0, 11, title, -20);
-            Mesh(Node("game_previous", Button("button_previous", menu, -5, -7, "Previous", 4, 1.6f, z: -20)), 1, 1);
-            Button("button_levelselect", menu, 0, -7, "Levels", 4, 1.6f, z: -20);
-            Mesh(Node("game_next", Button("button_next", menu, 5, -7, "Next", 4, 1.6f, z: -20)), 1, 1);
+            Text("title", menu, 0, 11, title, -9);
+            Mesh(Node("game_previous", Button("button_previous", menu, -5, -7, "Previous", 4, 1.6f, z: -9)), 1, 1);
+            Button("button_levelselect", menu, 0, -7, "Levels", 4, 1.6f, z: -9);
+            Mesh(Node("game_next", Button("button_next", menu, 5, -7, "Next", 4, 1.6f, z: -9)), 1, 1);
             return menu;
         }
 
@@ -460,11 +463,11 @@ namespace Host
         /// </summary>
         private static GameObject PauseMenu()
         {
-            GameObject menu = AudioSettings(NavigationMenu("Pause Menu", "Paused"), 8, -20);
+            GameObject menu = AudioSettings(NavigationMenu("Pause Menu", "Paused"), 8, -9);
             Add<GameplaySettingsMenu>(menu);
-            Text("offCubeRotSet", menu, -3, 1, string.Empty, -20);
-            Text("onCubeRotSet", menu, 3, 1, string.Empty, -20);
-            return Unbreakable(menu, -2, -20);
+            Text("offCubeRotSet", menu, -3, 1, string.Empty, -9);
+            Text("onCubeRotSet", menu, 3, 1, string.Empty, -9);
+            return Unbreakable(menu, -2, -9);
         }
 
         private static GameObject Score()

@@ -101,8 +101,8 @@ namespace Host
         }
 
         /// <summary>
-        /// Presses over the first object, moves over each next one until the pointer is over it
-        /// (as the objects move, the pointer follows), and releases over the last.
+        /// Presses over the first object, moves over each next one until the pointer reaches it (as
+        /// the objects move, the pointer follows), and releases over the last.
         /// </summary>
         private void Drag(string[] names)
         {
@@ -122,7 +122,7 @@ namespace Host
                     }
                     Player.SetPointer(ScreenPoint(next));
                     Player.Frame();
-                    if (Reached(next))
+                    if (next.collider == null || Reached(next))
                         break;
                 }
             }
@@ -221,7 +221,7 @@ namespace Host
                 lines.RemoveAt(before);
                 return;
             }
-            string line = new string(' ', depth * 2) + go.name;
+            string line = new string(' ', depth * 2) + go.name.Replace("\n", "\\n");
             if (listed && text != null && text.text.Length > 0)
                 line += " \"" + text.text.Replace("\n", "\\n") + "\"";
             if (listed && go.renderer != null && go.renderer.sharedMaterial is Material material && material.colorSet)

@@ -173,7 +173,7 @@ namespace Host
             collection.pipe = PipeSets("pipe");
             collection.hpipe = PipeSets("hpipe");
             collection.cubePipeEdge = PipePiece("edge");
-            collection.backgroundPipe = Mesh(Node("backgroundPipe"), 4.5f, 0.25f, 0.25f).transform;
+            collection.backgroundPipe = Mesh(Node("backgroundPipe"), 5, 0.25f, 0.25f).transform;
             collection.cubePlaneMaterial = Material("cellLow", "Diffuse");
             collection.cubePlaneMaterialHi = Material("cellHigh", "Bumped Specular");
             collection.textMaterials = Enumerable.Range(0, 5).Select(i => Material("text" + i, "GUI/Text Shader")).ToArray();
@@ -254,7 +254,7 @@ namespace Host
             menu.nextPageIndicator = Text("nextPageIndicator", null, 0, 0, "o");
             menu.nextPageIndicator.tag = "nextPageIndicator";
             menu.googlePlay = Button("googlePlay", null, 0, 0, "Sign in", 2.5f, 0.8f);
-            menu.googlePlayLoading = new[] { Text("page", Node("GooglePlay Loading"), 0, 3, "Signing in...").transform.parent.gameObject };
+            menu.googlePlayLoading = new[] { Page("GooglePlay Loading", "Signing in...") };
             menu.googlePlayMenu = new[] { Column("GooglePlay Menu", ("button_achievements", "Achievements"), ("button_leaderboards", "Leaderboards"), ("button_sign_out", "Sign out")) };
             menu.currentLevelGUI = CurrentLevelGui();
             menu.tooltip = Mesh(Node("tooltip"), 1, 1);
@@ -282,11 +282,17 @@ namespace Host
             return help;
         }
 
-        /// <summary>A page of text, with a mark at each side to swipe between.</summary>
-        private static GameObject Paged(string name, string tag, string text)
+        private static GameObject Page(string name, string text, string tag = null)
         {
             GameObject page = Node(name, tag: tag);
             Text("page", page, 0, 3, text);
+            return page;
+        }
+
+        /// <summary>A page of text, with a mark at each side to swipe between.</summary>
+        private static GameObject Paged(string name, string tag, string text)
+        {
+            GameObject page = Page(name, text, tag);
             Text("pageLeft", page, -4, -4, "<");
             Text("pageRight", page, 4, -4, ">");
             return page;

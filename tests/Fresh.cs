@@ -9,6 +9,7 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.Loader;
 using Host;
 using StandIn;
+using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -21,8 +22,9 @@ namespace Tests
         {
             public FreshLoad() : base(isCollectible: true) { }
 
+            // BinaryFormatter, which Saver uses, keeps the types it has read: it comes anew too.
             protected override Assembly Load(AssemblyName name) =>
-                name.Name is "Game" or "Stubs" or "Host" or "Tests"
+                name.Name is "Game" or "Stubs" or "Host" or "Tests" or "System.Runtime.Serialization.Formatters"
                     ? LoadFromAssemblyPath(Path.Combine(AppContext.BaseDirectory, name.Name + ".dll"))
                     : null;
         }
@@ -91,10 +93,10 @@ namespace Tests
 
         public string Show() => Do("show");
 
-        /// <summary>From the start to the title menu.</summary>
+        /// <summary>From the start to the title menu, slid in.</summary>
         public Run ToMenu()
         {
-            Do("wait 2.6");
+            Do("wait 3.2");
             return this;
         }
 
@@ -102,11 +104,41 @@ namespace Tests
         public Run ToLevel(int size, int pipes, int level)
         {
             ToMenu();
-            Do("tap button_start", "tap cubeSize_" + size, "tap pipeCount_" + pipes, "tap " + size + "_" + level);
+            Do("tap buttonClaim", "tap button_start", "tap cubeSize_" + size, "tap pipeCount_" + pipes);
+            return Play(size, level);
+        }
+
+        /// <summary>Into a level from its level select page, closing the tutorial pop-ups if any.</summary>
+        public Run Play(int size, int level)
+        {
+            Do("tap " + size + "_" + level);
             while (PopUpManager.isPopUpActive() && PopUpManager.GetActivePopUpName().StartsWith("PopupHowToPlay"))
                 Do("tap buttonYes");
             return this;
         }
+
+        /// <summary>
+        /// Draws a pipe's stored path as FlowGame plays a stroke that reaches those cells in turn,
+        /// then releases the button.
+        /// </summary>
+        public void Stroke(FlowGoo goo)
+        {
+            foreach (FlowCell cell in goo.path)
+                cell.Click();
+            Release();
+        }
+
+        /// <summary>Presses and releases over empty screen: FlowGame's release ends the stroke.</summary>
+        public void Release()
+        {
+            Player.SetPointer(new Vector3(Player.ScreenWidth / 2f, Player.ScreenHeight - 30, 0));
+            Player.SetButton(0, true);
+            Player.Frame();
+            Player.SetButton(0, false);
+            Player.Frame();
+        }
+
+        public static FlowGoo Pipe(int index) => (FlowGoo)FlowGame.instance.cube.gooFlows[index];
 
         public void End()
         {

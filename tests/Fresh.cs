@@ -117,19 +117,37 @@ namespace Tests
             return this;
         }
 
-        /// <summary>
-        /// Draws a pipe's stored path as FlowGame plays a stroke that reaches those cells in turn,
-        /// then releases the button.
-        /// </summary>
-        public void Stroke(FlowGoo goo)
+        // ---- inside a level
+
+        public static FlowCube Cube => FlowGame.instance.cube;
+
+        public static FlowCell Cell(int face, int row, int column) => Cube.cells[face, row, column];
+
+        public static FlowGoo Goo(int index) => (FlowGoo)Cube.gooFlows[index];
+
+        public static FlowCell[] Cells(UnityScript.Lang.Array array) => array.Cast<FlowCell>().ToArray();
+
+        /// <summary>The stored solution path of a pipe.</summary>
+        public static FlowCell[] Stored(int pipe) => Cells(Goo(pipe).path);
+
+        /// <summary>Loads a level from the game scene, as the pause and complete menus' buttons do.</summary>
+        public static void Load(int size, int pipes, int level)
         {
-            foreach (FlowCell cell in goo.path)
-                cell.Click();
-            Release();
+            FlowLevels.LoadLevel(size, pipes, level);
+            JsGUI.gamePaused = false;
+            Player.Frame();
+            Player.Frame();
         }
 
-        /// <summary>Presses and releases over empty screen: FlowGame's release ends the stroke.</summary>
-        public void Release()
+        /// <summary>Each cell is hit in turn while the left button is held, as FlowGame does.</summary>
+        public static void Touch(params FlowCell[] cells)
+        {
+            foreach (FlowCell cell in cells)
+                cell.Click();
+        }
+
+        /// <summary>Presses and releases over empty screen, so that FlowGame ends the stroke.</summary>
+        public static void Release()
         {
             Player.SetPointer(new Vector3(Player.ScreenWidth / 2f, Player.ScreenHeight - 30, 0));
             Player.SetButton(0, true);
@@ -138,7 +156,11 @@ namespace Tests
             Player.Frame();
         }
 
-        public static FlowGoo Pipe(int index) => (FlowGoo)FlowGame.instance.cube.gooFlows[index];
+        public static void Stroke(params FlowCell[] cells)
+        {
+            Touch(cells);
+            Release();
+        }
 
         public void End()
         {

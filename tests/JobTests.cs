@@ -73,7 +73,12 @@ namespace Tests
         public void MenuNavigation() => Fresh.Runs(() =>
         {
             Run run = new Run().ToMenu();
-            run.Do("tap buttonClaim", "tap button_settings", "tap button_audio");
+            ParticleSystem particles = (ParticleSystem)JsBoot.goParticlesInstance.GetComponent(typeof(ParticleSystem));
+            Vector3 button = GameObject.Find("button_settings").transform.position;
+            run.Do("tap buttonClaim", "tap button_settings");
+            Assert.Equal(button, JsBoot.goParticlesInstance.transform.position);
+            Assert.Equal(40, particles.particleCount);
+            run.Do("tap button_audio");
             Assert.Contains("Audio Settings", run.Show());
             Assert.Contains("Settings Menu", run.Do("tap backArrow", "show"));
             string title = run.Do("key Escape", "show");
@@ -175,7 +180,7 @@ namespace Tests
             // Pipe 7 runs over the three faces in view: face 2, across to face 0, then to face 4.
             hud = run.Do("drag cell_2_0_0 cell_0_2_2 cell_0_1_2 cell_0_0_2 cell_4_0_2", "show");
             Assert.Contains("currentLevelPercentageGUI \"9%\"\n  currentLevelPercentageGUI \"1/10\"", hud);
-            Assert.True(Run.Pipe(6).IsGooComplete());
+            Assert.True(Run.Goo(6).IsGooComplete());
             Assert.Equal(Sounds.instance.pipeDrain, Sounds.mainSoundEffectAudioSource.clip);
             Assert.Equal(Sounds.instance.pipeJoined, Sounds.mainSoundEffectAudioSource2.clip);
             Assert.Contains("cell_2_0_0 RGBA(0.000, 0.400, 0.800, 0.800)", hud);
@@ -210,7 +215,7 @@ namespace Tests
             Run run = new Run().ToLevel(3, 10, 1);
             for (int i = 0; i < 10; i++)
                 if (i != 6)
-                    run.Stroke(Run.Pipe(i));
+                    Run.Stroke(Run.Stored(i));
             run.Do("drag cell_2_0_0 cell_0_2_2 cell_0_1_2 cell_0_0_2 cell_4_0_2", "wait 8");
             Assert.Equal(4, GameData.GetLevelData(3, 10, 1).reward);
             Assert.Equal(227, GameData.GetStats().score);
@@ -313,8 +318,8 @@ namespace Tests
             Assert.Contains("shaderQualityValue \"HIGH\"", graphics);
             run.Do("tap backArrow", "tap backArrow", "tap button_start", "tap cubeSize_3", "tap pipeCount_10");
             run.Play(3, 1);
-            run.Stroke(Run.Pipe(0));
-            string[] pieces = Run.Pipe(0).GetComponentsInChildren(typeof(Recyclable)).Select(piece => ((Recyclable)piece).id).Where(id => id != "edge").ToArray();
+            Run.Stroke(Run.Stored(0));
+            string[] pieces = Run.Goo(0).GetComponentsInChildren(typeof(Recyclable)).Select(piece => ((Recyclable)piece).id).Where(id => id != "edge").ToArray();
             Assert.NotEmpty(pieces);
             Assert.All(pieces, id => Assert.StartsWith("hpipe_hi_", id));
             Assert.Equal("cellHigh", FlowGame.instance.cube.cells[5, 1, 1].renderer.sharedMaterial.name);
@@ -392,7 +397,7 @@ namespace Tests
         {
             Run run = new Run().ToLevel(2, 4, 1);
             for (int i = 0; i < 4; i++)
-                run.Stroke(Run.Pipe(i));
+                Run.Stroke(Run.Stored(i));
             run.Do("wait 8", "tap buttonQuit", "tap button_settings", "tap button_audio", "tap button_minus", "quit");
         }, () =>
         {

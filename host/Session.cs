@@ -187,21 +187,16 @@ namespace Host
             Physics.Raycast(Camera.main.ScreenPointToRay(ScreenPoint(go)), out RaycastHit hit, Mathf.Infinity) && hit.transform.gameObject == go;
 
         /// <summary>
-        /// The loaded scene, then each active object on screen that has a collider (and is not hidden
-        /// behind another) or a text, with its text and its colour where one was set, indented under
-        /// its parents.
+        /// The loaded scene, then each active object on screen that has a collider or a text, with
+        /// its text and its colour where one was set, indented under its parents. One that a ray
+        /// would hit is left out while another stands before it.
         /// </summary>
         public void Show()
         {
             output.WriteLine("scene " + Player.LoadedScene);
-            foreach (GameObject root in Player.SceneObjects().Where(go => go.transform.parent == null && go.active).ToArray())
-                ShowTree(root.transform, 0);
-        }
-
-        private void ShowTree(Transform t, int depth)
-        {
             List<string> lines = new List<string>();
-            ShowInto(t, depth, lines);
+            foreach (GameObject root in Player.SceneObjects().Where(go => go.transform.parent == null && go.active).ToArray())
+                ShowInto(root.transform, 0, lines);
             foreach (string line in lines)
                 output.WriteLine(line);
         }
@@ -215,7 +210,7 @@ namespace Host
             foreach (Transform child in t.children.ToArray())
                 if (child.gameObject.active)
                     ShowInto(child, depth + 1, lines);
-            bool listed = go.collider != null ? OnScreen(go) && Reached(go) : text != null && OnScreen(go);
+            bool listed = go.collider != null && go.collider.enabled ? OnScreen(go) && Reached(go) : (go.collider != null || text != null) && OnScreen(go);
             if (!listed && lines.Count == before + 1)
             {
                 lines.RemoveAt(before);

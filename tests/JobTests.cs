@@ -93,13 +93,13 @@ namespace Tests
         public void HelpPages() => Fresh.Runs(() =>
         {
             Run run = new Run().ToMenu();
-            run.Do("tap button_help", "tap button_awardsHelp");
+            run.Do("tap buttonClaim", "tap button_help", "tap button_awardsHelp");
             string first = run.Show();
             Assert.Contains("Awards, page 1 of 4", first);
             Assert.Contains("nextPageIndicator_3", first);
             Assert.Contains("Awards, page 2 of 4", run.Do("drag pageRight pageLeft", "show"));
             Assert.Contains("Awards, page 1 of 4", run.Do("drag pageLeft pageRight", "show"));
-            Assert.Contains("Controls:", run.Do("tap backArrow", "tap backArrow", "tap button_controlsHelp", "show"));
+            Assert.Contains("Controls:", run.Do("tap backArrow", "tap button_controlsHelp", "show"));
             run.End();
         });
 
@@ -239,7 +239,7 @@ namespace Tests
             string paused = run.Do("tap buttonPause", "show");
             Assert.True(JsGUI.gamePaused);
             Assert.Contains("button_next \"Next\"", paused);
-            Assert.DoesNotContain("button_previous", paused);
+            Assert.Contains("button_previous \"Previous\" RGBA(0.200, 0.200, 0.000, 1.000)", paused);
             Assert.Contains("unbreakablePipesValue \"ON\"", run.Do("tap buttonUnbreakablePipes", "tap button_minus", "show"));
             Assert.Equal(9, PlayerPrefs.GetInt("soundVolume", 10));
             Assert.Contains("currentLevelGUI \"2-4-2\"", run.Do("tap button_next", "show"));
@@ -250,7 +250,7 @@ namespace Tests
             Assert.False(JsGUI.gamePaused);
             Assert.Contains("2_25", run.Do("tap buttonPause", "tap button_levelselect", "show"));
             run.Play(2, 25).Do("tap buttonPause");
-            Assert.DoesNotContain("button_next", run.Show());
+            Assert.Contains("button_next \"Next\" RGBA(0.200, 0.200, 0.000, 1.000)", run.Show());
             Assert.Contains("button_start", run.Do("tap buttonQuit", "show"));
             run.End();
         });

@@ -23,7 +23,6 @@ namespace UnityEngine
         Escape,
         Space,
         Mouse0,
-        Mouse1,
     }
 
     /// <summary>Mouse and keys as the host set them for this frame.</summary>
@@ -42,11 +41,9 @@ namespace UnityEngine
         public static bool GetMouseButtonDown(int button) => buttons[button] && !previousButtons[button];
         public static bool GetMouseButtonUp(int button) => !buttons[button] && previousButtons[button];
 
-        public static bool GetKeyDown(KeyCode key) =>
-            keysDown.Contains(key) || (key == KeyCode.Mouse0 && GetMouseButtonDown(0)) || (key == KeyCode.Mouse1 && GetMouseButtonDown(1));
+        public static bool GetKeyDown(KeyCode key) => keysDown.Contains(key) || (key == KeyCode.Mouse0 && GetMouseButtonDown(0));
 
-        public static bool GetKeyUp(KeyCode key) =>
-            keysUp.Contains(key) || (key == KeyCode.Mouse0 && GetMouseButtonUp(0)) || (key == KeyCode.Mouse1 && GetMouseButtonUp(1));
+        public static bool GetKeyUp(KeyCode key) => keysUp.Contains(key) || (key == KeyCode.Mouse0 && GetMouseButtonUp(0));
 
         public static bool anyKeyDown => keysDown.Count > 0 || GetMouseButtonDown(0) || GetMouseButtonDown(1) || GetMouseButtonDown(2);
     }

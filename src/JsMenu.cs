@@ -821,11 +821,14 @@ public class JsMenu : MonoBehaviour
 	
 	public virtual void SignedInCallback(bool status)
 	{
-		// On a failed sign-in, goBack runs even when the loading screen is not shown, for example
-		// for auto sign-in at Start.
+		// On a failed sign-in, goBack runs whenever there is a menu to return to, even when the
+		// loading screen is not shown. On the title menu (empty history) nothing moves.
 		if (!status)
 		{
-			goBack();
+			if ((menuHistory.length != 0))
+			{
+				goBack();
+			}
 		}
 		else 
 		{

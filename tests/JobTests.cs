@@ -352,6 +352,9 @@ namespace Tests
         public void SignIn() => Fresh.Runs(() =>
         {
             Run run = new Run().ToMenu();
+            ((JsMenu)JsBoot.menuContainerInstance.GetComponent(typeof(JsMenu))).SignedInCallback(false);
+            Assert.Contains("button_start", run.Do("wait 1", "show"));
+            Assert.Empty(Player.Errors);
             Assert.Contains("GooglePlay Loading", run.Do("tap googlePlay", "show"));
             Assert.Contains("button_sign_out", run.Do("wait 1", "show"));
             Assert.Contains("Social: achievements screen", run.Do("tap button_achievements"));

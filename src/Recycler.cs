@@ -35,6 +35,7 @@ public class Recycler
 		}
 		if (obj)
 		{
+			obj.transform.parent = null;
 			obj.transform.position = position;
 			obj.transform.rotation = rotation;
 			obj.SetActive(true);
@@ -43,7 +44,12 @@ public class Recycler
 		{
 			// New copies get a Recyclable tagged with the pool id, so they can be returned later.
 			obj = ((Transform)UnityEngine.Object.Instantiate(original, position, rotation)).gameObject;
-			((Recyclable)obj.AddComponent(typeof(Recyclable))).id = id;
+			Recyclable tag = (Recyclable)obj.GetComponent(typeof(Recyclable));
+			if (tag == null)
+			{
+				tag = (Recyclable)obj.AddComponent(typeof(Recyclable));
+			}
+			tag.id = id;
 		}
 		return obj.transform;
 	}

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>One test a job of shared/JOBS.md, from the host's start.</summary>
+    /// <summary>One test a job of the game, from the host's start.</summary>
     public class JobTests
     {
         /// <summary>Put on the loading screen: notes the scene it was shown in and its end.</summary>

@@ -36,7 +36,7 @@ public partial class FlowLevels
     /// </summary>
     static FlowLevels()
     {
-        df();
+        CountLevelMethods();
         // Throws if instance is already set by the time this check runs, so there is only ever one
         // instance for LoadLevel to call level methods on.
         if (FlowLevels.instance != null)
@@ -76,7 +76,7 @@ public partial class FlowLevels
     /// <summary>
     /// Counts the level methods this class holds into totalLevels.
     /// </summary>
-    private static void df()
+    private static void CountLevelMethods()
     {
         totalLevels = 0;
         foreach (System.Reflection.MethodInfo method in typeof(FlowLevels).GetMethods())

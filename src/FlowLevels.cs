@@ -112,7 +112,7 @@ public partial class FlowLevels
         FlowLevels.currentSelectedLevelNumber = level;
         // Loads the scene at build index 2. Reordering scenes in the build settings changes which
         // scene this opens.
-        UnityEngine.Application.LoadLevel(2);
+        UnityEngine.Application.LoadLevel(SystemInf.SCENE_GAME);
     }
 
     /// <summary>

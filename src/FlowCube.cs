@@ -101,10 +101,10 @@ public class FlowCube : MonoBehaviour
         return result;
     }
 
-    private void AddGoo(Vector3 a, Vector3 b, Color color, Array path)
+    private void AddGoo(Vector3 locationA, Vector3 locationB, Color color, Array path)
 	{
-        FlowCell goo1 = this.cells[(int)a.x, (int)a.y, (int)a.z] as FlowCell;
-        FlowCell goo2 = this.cells[(int)b.x, (int)b.y, (int)b.z] as FlowCell;
+        FlowCell cellA = this.cells[(int)locationA.x, (int)locationA.y, (int)locationA.z] as FlowCell;
+        FlowCell cellB = this.cells[(int)locationB.x, (int)locationB.y, (int)locationB.z] as FlowCell;
 		Array flow = new Array();
 		for (int i = 0; i < path.length; i ++)
 		{
@@ -112,7 +112,7 @@ public class FlowCube : MonoBehaviour
 			flow.Push( this.cells[(int) pathLocation.x, (int) pathLocation.y, (int) pathLocation.z] as FlowCell);
 		}
 		FlowGoo gooFlow = new GameObject().AddComponent("FlowGoo") as FlowGoo;
-		gooFlow.Init(this, goo1, goo2, color, flow);
+		gooFlow.Init(this, cellA, cellB, color, flow);
 		this.gooFlows.push(gooFlow);
 	}
 
@@ -135,19 +135,19 @@ public class FlowCube : MonoBehaviour
 
     virtual public int CheckReward()
     {
-        bool starValue = true;
-        bool gold = false;
-        // Silver means each flow was drawn in exactly one move.
-        bool silver = FlowGoo.moveCount == gooFlows.length;
+        bool allFlowsPerfect = true;
+        bool fullyCovered = false;
+        // True when each flow was drawn in exactly one move.
+        bool oneMovePerFlow = FlowGoo.moveCount == gooFlows.length;
         // Exact float equality works because coverage only changes by whole steps of one.
-        if(this.totalCells == this._coveredCells) gold = true;
+        if(this.totalCells == this._coveredCells) fullyCovered = true;
         for (int i = 0; i < gooFlows.length; i++)
-            if (!(gooFlows[i] as FlowGoo).IsGooPerfect()) starValue = false;
+            if (!(gooFlows[i] as FlowGoo).IsGooPerfect()) allFlowsPerfect = false;
         // Returns 1 to 4 stars: 2 for full coverage, 3 adding every flow perfect, 4 adding the
         // one-move-per-flow condition.
-        if (gold && silver && starValue) return 4;
-        else if (gold && starValue) return 3;
-        else if (gold) return 2;
+        if (fullyCovered && oneMovePerFlow && allFlowsPerfect) return 4;
+        else if (fullyCovered && allFlowsPerfect) return 3;
+        else if (fullyCovered) return 2;
         return 1;
     }
 
@@ -167,50 +167,50 @@ public class FlowCube : MonoBehaviour
 	{
 		Vector3 translation = new Vector3();
 		Vector3 rotation = new Vector3();
-		Transform cube = null;
-		float x2 = 0;
-		float y2 = 0;
+		Transform cellTransform = null;
+		float faceOffset = 0;
+		float inFaceOffset = 0;
 		// Offsets centre the grid on the origin; _size/2 is integer division, so odd and even
 		// sizes need different half-cell corrections.
 		if ((_size % 2) == 0)
-			y2 = 0.5f;
+			inFaceOffset = 0.5f;
 		else
-			x2 = 0.5f;
+			faceOffset = 0.5f;
 
-		float base_1 = location.x;
-		if (base_1 == 0)
+		float face = location.x;
+		if (face == 0)
 		{
-			translation = new Vector3(location.z-_size/2+y2,_size/2-location.y-y2,0f-_size/2-x2);
+			translation = new Vector3(location.z-_size/2+inFaceOffset,_size/2-location.y-inFaceOffset,0f-_size/2-faceOffset);
 			rotation = new Vector3(0, 180, 0);
-		}else if (base_1 == 1)
+		}else if (face == 1)
 		{
-			translation = new Vector3(location.z-_size/2+y2,0f-_size/2-x2,location.y-_size/2+y2);
+			translation = new Vector3(location.z-_size/2+inFaceOffset,0f-_size/2-faceOffset,location.y-_size/2+inFaceOffset);
 			rotation = new Vector3(90, 0, 180);
-		}else if (base_1 == 2)
+		}else if (face == 2)
 		{
-			translation = new Vector3(_size-_size/2-x2,location.z-_size/2+y2,location.y-_size/2+y2);
+			translation = new Vector3(_size-_size/2-faceOffset,location.z-_size/2+inFaceOffset,location.y-_size/2+inFaceOffset);
 			rotation = new Vector3(0, 90, 270);
-		}else if (base_1 == 3)
+		}else if (face == 3)
 		{
-			translation = new Vector3(_size/2-location.y-y2,location.z-_size/2+y2,_size-_size/2-x2);
+			translation = new Vector3(_size/2-location.y-inFaceOffset,location.z-_size/2+inFaceOffset,_size-_size/2-faceOffset);
 			rotation = new Vector3(0, 0, 270);
-		}else if (base_1 == 4)
+		}else if (face == 4)
 		{
-			translation = new Vector3(_size/2-location.y-y2,_size-_size/2-x2,_size/2-location.z-y2);
+			translation = new Vector3(_size/2-location.y-inFaceOffset,_size-_size/2-faceOffset,_size/2-location.z-inFaceOffset);
 			rotation = new Vector3(270,0,270);
-		}else if (base_1 == 5)
+		}else if (face == 5)
 		{
-			translation = new Vector3(0f-_size/2-x2,_size/2-location.y-y2,_size/2-location.z-y2);
+			translation = new Vector3(0f-_size/2-faceOffset,_size/2-location.y-inFaceOffset,_size/2-location.z-inFaceOffset);
 			rotation = new Vector3(0, 270, 0);
 		}
-		cube = Object.Instantiate(GraphicsCollection.instance.cubePlane, translation, Quaternion.identity) as Transform;
-		cube.transform.Rotate(rotation);
+		cellTransform = Object.Instantiate(GraphicsCollection.instance.cubePlane, translation, Quaternion.identity) as Transform;
+		cellTransform.transform.Rotate(rotation);
 		// Puts cells on the layer named by FlowGame.CULLING_LAYER.
-		cube.gameObject.layer = (int) FlowGame.CULLING_LAYER;
-        cube.transform.parent = this.transform;
-        cube.name = "cell_" + location.x + "_" + location.y + "_" + location.z;
+		cellTransform.gameObject.layer = (int) FlowGame.CULLING_LAYER;
+        cellTransform.transform.parent = this.transform;
+        cellTransform.name = "cell_" + location.x + "_" + location.y + "_" + location.z;
         FlowCell flowCell = null;
-		flowCell = (cube.gameObject.AddComponent("FlowCell")) as FlowCell;
+		flowCell = (cellTransform.gameObject.AddComponent("FlowCell")) as FlowCell;
 		flowCell.Init(this, location);
 		return flowCell;
 	}

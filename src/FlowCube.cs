@@ -103,13 +103,13 @@ public class FlowCube : MonoBehaviour
 
     private void AddGoo(Vector3 locationA, Vector3 locationB, Color color, Array path)
 	{
-        FlowCell cellA = this.cells[(int)locationA.x, (int)locationA.y, (int)locationA.z] as FlowCell;
-        FlowCell cellB = this.cells[(int)locationB.x, (int)locationB.y, (int)locationB.z] as FlowCell;
+        FlowCell cellA = this.cells[(int)locationA.x, (int)locationA.y, (int)locationA.z];
+        FlowCell cellB = this.cells[(int)locationB.x, (int)locationB.y, (int)locationB.z];
 		Array flow = new Array();
 		for (int i = 0; i < path.length; i ++)
 		{
             Vector3 pathLocation = (Vector3) path[i];
-			flow.Push( this.cells[(int) pathLocation.x, (int) pathLocation.y, (int) pathLocation.z] as FlowCell);
+			flow.Push( this.cells[(int) pathLocation.x, (int) pathLocation.y, (int) pathLocation.z]);
 		}
 		FlowGoo gooFlow = new GameObject().AddComponent("FlowGoo") as FlowGoo;
 		gooFlow.Init(this, cellA, cellB, color, flow);

@@ -37,8 +37,7 @@ public class FlowGame : MonoBehaviour
         screenDiagonal = Mathf.Sqrt(Screen.width * Screen.width + Screen.height * Screen.height);
         soundEffectSource = (AudioSource)GameObject.FindWithTag("soundEffectSource").GetComponent(typeof(AudioSource));       
         this.cube = new GameObject().AddComponent("FlowCube") as FlowCube;
-        var level = FlowLevels.currentLevel;
-        this.cube.Init(this, level, FlowLevels.currentLevelSize, FlowLevels.currentPaths);
+        this.cube.Init(this, FlowLevels.currentLevel, FlowLevels.currentLevelSize, FlowLevels.currentPaths);
         this.SetCubeScale((uint)FlowLevels.currentLevelSize);
         this.RotateToInitialPosition();
         if (Settings.inGameHelpStatus == 0)

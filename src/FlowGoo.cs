@@ -278,9 +278,9 @@ public class FlowGoo
             if (cellId == 1)
             {
                 goo.CalculateDirections(cellId - 1);
-                var dir2 = (Vector2)((Vector2)(directions[cellId - 1]));
+                var firstDir = (Vector2)((Vector2)(directions[cellId - 1]));
                 goo.InstantiateGoo((uint)(cellId - 1), GraphicsCollection
-                    .instance.cubePipeStart, new Vector3(0, 0, 90 * (dir2.y + 1)));
+                    .instance.cubePipeStart, new Vector3(0, 0, 90 * (firstDir.y + 1)));
             }
             // The last cell shows a start piece when it reaches the target endpoint and an open
             // end piece otherwise. The joined sound plays on each redraw of the completed tail.
@@ -304,19 +304,19 @@ public class FlowGoo
     {
         if (cellId == 0)
             return;
-        var c = (FlowCell)((FlowCell)(flow[cellId]));
-        var p = (FlowCell)((FlowCell)(flow[cellId - 1]));
+        var cell = (FlowCell)((FlowCell)(flow[cellId]));
+        var prevCell = (FlowCell)((FlowCell)(flow[cellId - 1]));
         // An edge piece is added only when the cell's coords.x differs from that of the previous
         // cell. Its offset and rotation come from the side the flow enters from.
-        if (p.coords.x != c.coords.x)
+        if (prevCell.coords.x != cell.coords.x)
         {
             var dir = (Vector2)((Vector2)(directions[cellId]));
             var gooEnd = (Transform)((Transform)(goo[cellId]));
-            var edge = (Transform)((Transform)(Recycler.Instantiate(GraphicsCollection.instance.cubePipeEdge, c.transform.position, Quaternion.identity)));
+            var edge = (Transform)((Transform)(Recycler.Instantiate(GraphicsCollection.instance.cubePipeEdge, cell.transform.position, Quaternion.identity)));
             edge.name = "gooEdge";
-            edge.parent = c.transform;
+            edge.parent = cell.transform;
             edge.localScale = new Vector3(2, 2, 2);
-            edge.transform.localEulerAngles = c.transform.localEulerAngles;
+            edge.transform.localEulerAngles = cell.transform.localEulerAngles;
             var dirX = dir.x;
             if (dirX == 0)
             {
@@ -381,25 +381,25 @@ public class FlowGoo
     /// </summary>
     private void  CalculateDirections (int cellId)
     {
-        var currentFlow = flow[cellId];
-        if (!(currentFlow is FlowCell))
-            currentFlow = RuntimeServices.Coerce(currentFlow, typeof(FlowCell));
-        var cell = (FlowCell)currentFlow;
+        var item = flow[cellId];
+        if (!(item is FlowCell))
+            item = RuntimeServices.Coerce(item, typeof(FlowCell));
+        var cell = (FlowCell)item;
         FlowCell prev = null;
         FlowCell next = null;
         if (cellId > 0)
         {
-            var prevCurrentFlow = flow[cellId - 1];
-            if (!(prevCurrentFlow is FlowCell))
-                prevCurrentFlow = RuntimeServices.Coerce(prevCurrentFlow, typeof(FlowCell));
-            prev = (FlowCell)prevCurrentFlow;
+            var prevItem = flow[cellId - 1];
+            if (!(prevItem is FlowCell))
+                prevItem = RuntimeServices.Coerce(prevItem, typeof(FlowCell));
+            prev = (FlowCell)prevItem;
         }
         if (cellId < flow.length - 1)
         {
-            var nextCurrentFlow = flow[cellId + 1];
-            if (!(nextCurrentFlow is FlowCell))
-                nextCurrentFlow = RuntimeServices.Coerce(nextCurrentFlow, typeof(FlowCell));
-            next = (FlowCell)nextCurrentFlow;
+            var nextItem = flow[cellId + 1];
+            if (!(nextItem is FlowCell))
+                nextItem = RuntimeServices.Coerce(nextItem, typeof(FlowCell));
+            next = (FlowCell)nextItem;
         }
         int prevDir = -1;
         int nextDir = -1;
@@ -475,9 +475,9 @@ public class FlowGoo
     }
     public virtual void  ColorizeCells (Array array)
     {
-        uint count = 0;
-        count = (uint)(array.length);
-        for (uint i = 0; i < count; i += 1)
+        uint cellCount = 0;
+        cellCount = (uint)(array.length);
+        for (uint i = 0; i < cellCount; i += 1)
         {
             var goo = this;
             var item = array[(int)i];

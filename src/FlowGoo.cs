@@ -41,17 +41,17 @@ public class FlowGoo
         // Creating any pipe resets the shared move counter.
         FlowGoo.moveCount = 0;
         var previousCount = FlowGoo.count;
-        FlowGoo.count = ((uint)(previousCount + 1));
+        FlowGoo.count = previousCount + 1;
         // Names follow creation order and come from the static counter, so they are unique among
         // pipes created in this run.
-        name = ((string)(RuntimeServices.op_Addition("goo_", previousCount)));
+        name = RuntimeServices.op_Addition("goo_", previousCount);
         transform.parent = cube.transform;
         AddBall(cellA);
         AddBall(cellB);
         BroadcastMessage("SetMaterial", new Array(new object[]{"pipe", color}));
         // The effects source is looked up once and shared by all pipes.
         if (effectsAudioSource == null)
-            effectsAudioSource = (AudioSource)((AudioSource)(GameObject.FindWithTag("soundEffectSource2").GetComponent(typeof(AudioSource))));
+            effectsAudioSource = (AudioSource)(GameObject.FindWithTag("soundEffectSource2").GetComponent(typeof(AudioSource)));
     }
     public virtual void  Update ()
     {
@@ -63,7 +63,7 @@ public class FlowGoo
     {
         for (uint c = 0; c < lines.length; c += 1)
         {
-            LineRenderer line = (LineRenderer)((LineRenderer)(lines[(int)c]));
+            LineRenderer line = (LineRenderer)(lines[(int)c]);
             // Helper lines show only for the most recently selected pipe, in edit mode, while the
             // game is not paused; all others stay hidden.
             if (lastSelectedGoo != this || JsGUI.gamePaused || !FlowGame.instance.editMode)
@@ -78,7 +78,7 @@ public class FlowGoo
     {
         // Once the pipe is complete, clicks on cells outside the flow are refused; clicks on cells
         // inside it still go through, so the pipe can be cut back.
-        if (!(((bool)Boo.Lang.Runtime.RuntimeServices.ToBool((IsGooComplete())) && GetCellId(cell) == -1)))
+        if (!((IsGooComplete() && GetCellId(cell) == -1)))
         {
             // Another pipe's endpoint can never be covered or crossed.
             if (cell.goo && cell.goo != this)
@@ -108,7 +108,7 @@ public class FlowGoo
                     // When the touched cell is already the last one there is nothing after it to
                     // cut.
                     if (flow.length != cellId + 1)
-                        RemoveGoo((FlowCell)((FlowCell)(flow[cellId + 1])));
+                        RemoveGoo((FlowCell)(flow[cellId + 1]));
                 }
                 else
                 {
@@ -142,11 +142,11 @@ public class FlowGoo
     }
     public virtual void  AddBall (FlowCell cell)
     {
-        var ball = (Transform)((Transform)(Object.Instantiate(GraphicsCollection.instance.cubePipeSource, cell.transform.position, cell.transform.rotation)));
+        var ball = (Transform)(Object.Instantiate(GraphicsCollection.instance.cubePipeSource, cell.transform.position, cell.transform.rotation));
         ball.name = "ball";
         ball.parent = transform;
         cell.goo = this;
-        var line = (LineRenderer)((LineRenderer)(ball.transform.gameObject.GetComponent(typeof(LineRenderer))));
+        var line = (LineRenderer)(ball.transform.gameObject.GetComponent(typeof(LineRenderer)));
         line.SetColors(color, color);
         lines.push(line);
     }
@@ -163,7 +163,7 @@ public class FlowGoo
             // pushed to flowHistory so RevertGooIfNecessary can replay it later.
             while (flow.length > cellId)
             {
-                var current = (FlowCell)((FlowCell)(flow[flow.length - 1]));
+                var current = (FlowCell)(flow[flow.length - 1]);
                 flowHistory.push(current);
                 current.ClearGoo();
                 flow.pop();
@@ -173,13 +173,13 @@ public class FlowGoo
         // After the loop flow.length equals cellId, so flow[cellId - 1] is the new last cell. When
         // cellId is 0 the flow is empty and nothing is redrawn.
         if (flow.length > 0)
-            Redraw((FlowCell)((FlowCell)(flow[cellId - 1])));
+            Redraw((FlowCell)(flow[cellId - 1]));
     }
     public virtual FlowCell GetLastCell ()
     {
         if (flow.length == 0)
             return null;
-        return (FlowCell)((FlowCell)(flow[flow.length - 1]));
+        return (FlowCell)(flow[flow.length - 1]);
     }
     public virtual bool  IsGooComplete ()
     {
@@ -199,7 +199,7 @@ public class FlowGoo
         var flowLength = flow.length;
         for (int i = 0; i < flowLength; i++)
         {
-            currentCell = (FlowCell)((FlowCell)(flow[i]));
+            currentCell = (FlowCell)(flow[i]);
             for (int n = 0; n < 4; n++)
             {
                 neighbourCell = currentCell.neighbours[n];
@@ -241,7 +241,7 @@ public class FlowGoo
     public virtual int GetCellId (FlowCell cell)
     {
         // Searches from the tail, so a cell listed twice resolves to its latest index.
-        for (int i = ((int)(flow.length - 1)); i >= 0; i--)
+        for (int i = flow.length - 1; i >= 0; i--)
             if (RuntimeServices.EqualityOperator(flow[i], cell))
             {
                 return i;
@@ -254,22 +254,22 @@ public class FlowGoo
         // Drops every piece after the current last index, so pieces for cells that were cut off
         // are destroyed.
         DestroyChildGoo(flow.length - 1);
-        RedrawGoo((int)cellId);
+        RedrawGoo(cellId);
         // The previous cell turns from an end into a straight or corner piece once a cell is added
         // after it, so it is rebuilt as well.
         if (cellId > 0)
-            RedrawGoo((int)(cellId - 1));
+            RedrawGoo(cellId - 1);
         BroadcastMessage("SetMaterial", new Array(new object[]{"pipe", color}));
     }
     public virtual void  RedrawGoo (int cellId)
     {
         var goo = this;
-        var cell = (FlowCell)((FlowCell)(goo.flow[cellId]));
+        var cell = (FlowCell)(goo.flow[cellId]);
         goo.CalculateDirections(cellId);
-        var dir = (Vector2)((Vector2)(directions[cellId]));
+        var dir = (Vector2)(directions[cellId]);
         // An existing piece is destroyed before rebuilding because InstantiateGoo returns early
         // when a slot is already filled. A lone first cell is also cleared.
-        if (cellId > 0 && goo.goo.length > cellId && ((bool)RuntimeServices.ToBool((goo.goo[cellId]))) || cellId == 0 && goo.goo.length == 1)
+        if (cellId > 0 && goo.goo.length > cellId && RuntimeServices.ToBool((goo.goo[cellId])) || cellId == 0 && goo.goo.length == 1)
             goo.DestroyGoo(cellId);
         if (cellId > 0)
         {
@@ -278,7 +278,7 @@ public class FlowGoo
             if (cellId == 1)
             {
                 goo.CalculateDirections(cellId - 1);
-                var firstDir = (Vector2)((Vector2)(directions[cellId - 1]));
+                var firstDir = (Vector2)(directions[cellId - 1]);
                 goo.InstantiateGoo((uint)(cellId - 1), GraphicsCollection
                     .instance.cubePipeStart, new Vector3(0, 0, 90 * (firstDir.y + 1)));
             }
@@ -304,15 +304,15 @@ public class FlowGoo
     {
         if (cellId == 0)
             return;
-        var cell = (FlowCell)((FlowCell)(flow[cellId]));
-        var prevCell = (FlowCell)((FlowCell)(flow[cellId - 1]));
+        var cell = (FlowCell)(flow[cellId]);
+        var prevCell = (FlowCell)(flow[cellId - 1]);
         // An edge piece is added only when the cell's coords.x differs from that of the previous
         // cell. Its offset and rotation come from the side the flow enters from.
         if (prevCell.coords.x != cell.coords.x)
         {
-            var dir = (Vector2)((Vector2)(directions[cellId]));
-            var gooEnd = (Transform)((Transform)(goo[cellId]));
-            var edge = (Transform)((Transform)(Recycler.Instantiate(GraphicsCollection.instance.cubePipeEdge, cell.transform.position, Quaternion.identity)));
+            var dir = (Vector2)(directions[cellId]);
+            var gooEnd = (Transform)(goo[cellId]);
+            var edge = Recycler.Instantiate(GraphicsCollection.instance.cubePipeEdge, cell.transform.position, Quaternion.identity);
             edge.name = "gooEdge";
             edge.parent = cell.transform;
             edge.localScale = new Vector3(2, 2, 2);
@@ -359,7 +359,7 @@ public class FlowGoo
     /// </summary>
     private int GooPipeCornerHelper (int cellId)
     {
-        var dir = (Vector2)((Vector2)(directions[cellId]));
+        var dir = (Vector2)(directions[cellId]);
         var x = dir.x;
         if (x == 0)
             x = 4;
@@ -372,7 +372,7 @@ public class FlowGoo
     }
     public virtual Quaternion CalculateRotation (int cellId)
     {
-        var cell = (FlowCell)((FlowCell)(flow[cellId]));
+        var cell = (FlowCell)(flow[cellId]);
         return cell.transform.rotation;
     }
     /// <summary>
@@ -410,7 +410,7 @@ public class FlowGoo
             if (cell.neighbours[i] == next)
                 nextDir = i;
         }
-        var result = (Vector2)((Vector2)(directions[cellId]));
+        var result = (Vector2)(directions[cellId]);
         result.x = prevDir;
         result.y = nextDir;
         directions[cellId] = result;
@@ -419,7 +419,7 @@ public class FlowGoo
     {
         if (RuntimeServices.EqualityOperator(goo[cellId], null))
             return;
-        var go = (GameObject)((Transform)(goo[cellId])).gameObject;
+        var go = ((Transform)(goo[cellId])).gameObject;
         Recycler.Destroy(go);
         goo[cellId] = null;
     }
@@ -432,7 +432,7 @@ public class FlowGoo
             if (i >= (cellId + 1))
                 do
                 {
-                    DestroyGoo((int)i);
+                    DestroyGoo(i);
                     goo.pop();
                 }
                 while(i-- > (cellId + 1));
@@ -442,7 +442,7 @@ public class FlowGoo
     {
         var goo = this;
         // Never replaces a filled slot; the caller must call DestroyGoo first.
-        if (goo.goo.length > cellId && ((bool)RuntimeServices.ToBool((goo.goo[(int)cellId]))))
+        if (goo.goo.length > cellId && RuntimeServices.ToBool((goo.goo[(int)cellId])))
             return null;
         Transform gooItem = null;
         var flowItem = goo.flow[(int)cellId];
@@ -460,7 +460,7 @@ public class FlowGoo
     }
     public virtual void  CompleteDrawing ()
     {
-        ColorizeCells((Array)flow);
+        ColorizeCells(flow);
         while (flowHistory.length > 0)
         {
             var historyItem = flowHistory.pop();
@@ -492,7 +492,7 @@ public class FlowGoo
         // cells through Click in reverse order of removal, which restores the part of the pipe
         // that was overwritten. The check only looks at whether the most recently cut cell is free
         // again.
-        if (selectedGoo != this && flowHistory.length > 0 && !(((FlowCell)((FlowCell)(flowHistory[(flowHistory.length - 1)]))).goo))
+        if (selectedGoo != this && flowHistory.length > 0 && !(((FlowCell)(flowHistory[(flowHistory.length - 1)])).goo))
             while (flowHistory.length > 0)
             {
                 var historyItem = flowHistory.pop();

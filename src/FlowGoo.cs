@@ -30,12 +30,11 @@ public class FlowGoo
     private static AudioSource effectsAudioSource;
     public virtual void  Init (FlowCube cube, FlowCell cellA, FlowCell cellB, Color color, Array path)
     {
-        var goo = this;
-        goo.cube = cube;
-        goo.cellA = cellA;
-        goo.cellB = cellB;
-        goo.color = color;
-        goo.path = path;
+        this.cube = cube;
+        this.cellA = cellA;
+        this.cellB = cellB;
+        this.color = color;
+        this.path = path;
         // Faint copy of the pipe colour, with alpha 0.10.
         colorAlpha = new Color(color.r, color.g, color.b, 0.10f);
         // Creating any pipe resets the shared move counter.
@@ -55,9 +54,8 @@ public class FlowGoo
     }
     public virtual void  Update ()
     {
-        var goo = this;
-        goo.UpdateLineTransparency();
-        goo.RevertGooIfNecessary();
+        UpdateLineTransparency();
+        RevertGooIfNecessary();
     }
     private void  UpdateLineTransparency ()
     {
@@ -263,23 +261,22 @@ public class FlowGoo
     }
     public virtual void  RedrawGoo (int cellId)
     {
-        var goo = this;
-        var cell = (FlowCell)(goo.flow[cellId]);
-        goo.CalculateDirections(cellId);
+        var cell = (FlowCell)(flow[cellId]);
+        CalculateDirections(cellId);
         var dir = (Vector2)(directions[cellId]);
         // An existing piece is destroyed before rebuilding because InstantiateGoo returns early
         // when a slot is already filled. A lone first cell is also cleared.
-        if (cellId > 0 && goo.goo.length > cellId && RuntimeServices.ToBool((goo.goo[cellId])) || cellId == 0 && goo.goo.length == 1)
-            goo.DestroyGoo(cellId);
+        if (cellId > 0 && goo.length > cellId && RuntimeServices.ToBool((goo[cellId])) || cellId == 0 && goo.length == 1)
+            DestroyGoo(cellId);
         if (cellId > 0)
         {
             // Index 0 gets its start piece only once a second cell exists, since its direction
             // depends on the next cell.
             if (cellId == 1)
             {
-                goo.CalculateDirections(cellId - 1);
+                CalculateDirections(cellId - 1);
                 var firstDir = (Vector2)(directions[cellId - 1]);
-                goo.InstantiateGoo((uint)(cellId - 1), GraphicsCollection
+                InstantiateGoo((uint)(cellId - 1), GraphicsCollection
                     .instance.cubePipeStart, new Vector3(0, 0, 90 * (firstDir.y + 1)));
             }
             // The last cell shows a start piece when it reaches the target endpoint and an open
@@ -289,15 +286,15 @@ public class FlowGoo
                 {
                     effectsAudioSource.pitch = 1;
                     Sounds.instance.Play(effectsAudioSource, Sounds.instance.pipeJoined);
-                    goo.InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeStart, new Vector3(0, 0, 90 * (dir.x + 1)));
+                    InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeStart, new Vector3(0, 0, 90 * (dir.x + 1)));
                 }
                 else
-                    goo.InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeEnd, new Vector3(0, 0, 90 * (dir.x - 1)));
+                    InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeEnd, new Vector3(0, 0, 90 * (dir.x - 1)));
             else
                 if (Mathf.Abs(dir.x - dir.y) % 2 == 0)
-                    goo.InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeFull, new Vector3(0, 0, 90 * (dir.x - 1)));
+                    InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeFull, new Vector3(0, 0, 90 * (dir.x - 1)));
                 else
-                    goo.InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeCorner, new Vector3(0, 0, 90 * (dir.x - 1) + 90 * goo.GooPipeCornerHelper(cellId)));
+                    InstantiateGoo((uint)cellId, GraphicsCollection.instance.cubePipeCorner, new Vector3(0, 0, 90 * (dir.x - 1) + 90 * GooPipeCornerHelper(cellId)));
         }
     }
     private void  AddEdgeIfNeeded (int cellId)
@@ -419,8 +416,7 @@ public class FlowGoo
     {
         if (RuntimeServices.EqualityOperator(goo[cellId], null))
             return;
-        var go = ((Transform)(goo[cellId])).gameObject;
-        Recycler.Destroy(go);
+        Recycler.Destroy(((Transform)(goo[cellId])).gameObject);
         goo[cellId] = null;
     }
     public virtual void  DestroyChildGoo (int cellId)
@@ -440,22 +436,21 @@ public class FlowGoo
     }
     public virtual Transform InstantiateGoo (uint cellId, Transform model, Vector3 angles)
     {
-        var goo = this;
         // Never replaces a filled slot; the caller must call DestroyGoo first.
-        if (goo.goo.length > cellId && RuntimeServices.ToBool((goo.goo[(int)cellId])))
+        if (goo.length > cellId && RuntimeServices.ToBool((goo[(int)cellId])))
             return null;
         Transform gooItem = null;
-        var flowItem = goo.flow[(int)cellId];
+        var flowItem = flow[(int)cellId];
         if (!(flowItem is FlowCell))
             flowItem = RuntimeServices.Coerce(flowItem, typeof(FlowCell));
         var cell = (FlowCell)flowItem;
         gooItem = Recycler.Instantiate(model, cell.transform.position, Quaternion.identity);
-        gooItem.transform.parent = goo.transform;
-        gooItem.transform.localScale = goo.transform.localScale;
+        gooItem.transform.parent = transform;
+        gooItem.transform.localScale = transform.localScale;
         gooItem.transform.localEulerAngles = cell.transform.localEulerAngles + angles;
         gooItem.name = RuntimeServices.op_Addition("goo_", cellId);
-        goo.goo[(int)cellId] = gooItem;
-        goo.AddEdgeIfNeeded((int)cellId);
+        goo[(int)cellId] = gooItem;
+        AddEdgeIfNeeded((int)cellId);
         return gooItem;
     }
     public virtual void  CompleteDrawing ()
@@ -479,11 +474,10 @@ public class FlowGoo
         cellCount = (uint)(array.length);
         for (uint i = 0; i < cellCount; i += 1)
         {
-            var goo = this;
             var item = array[(int)i];
             if (!(item is FlowCell))
                 item = RuntimeServices.Coerce(item, typeof(FlowCell));
-            goo.ColorizeCell((FlowCell)item);
+            ColorizeCell((FlowCell)item);
         }
     }
     public virtual void  RevertGooIfNecessary ()

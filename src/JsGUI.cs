@@ -68,7 +68,7 @@ public class JsGUI : MonoBehaviour
 
     private bool levelInProgress;
 
-    private GameObject @object;
+    private GameObject pressedObject;
 
     private bool isPressed;
 
@@ -116,13 +116,13 @@ public class JsGUI : MonoBehaviour
             this.createGUIElement(this.buttonRetry, ScreenLayoutManager.TR, new UnityEngine.Vector2(1.55f, -3.5f), (float)-10);
             this.createGUIElement(this.buttonShowGooBalls, ScreenLayoutManager.BR, new UnityEngine.Vector2(0.2f, 0.4f), (float)0);
         }
-        GameObject gameObject = (GameObject)this.createGUIElement(this.currentLevelGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -0.7f), (float)-10);
-        ((TextMesh)gameObject.GetComponent(typeof(TextMesh))).text = (string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((object)FlowLevels.currentLevelSize, "-"), FlowLevels.currentLevelPipes.ToString()), "-"), FlowLevels.currentSelectedLevelNumber.ToString());
-        GameObject gameObject2 = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.1f), (float)-10);
-        this.currentPercentageTextMesh = (TextMesh)gameObject2.GetComponent(typeof(TextMesh));
+        GameObject levelLabel = (GameObject)this.createGUIElement(this.currentLevelGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -0.7f), (float)-10);
+        ((TextMesh)levelLabel.GetComponent(typeof(TextMesh))).text = (string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((object)FlowLevels.currentLevelSize, "-"), FlowLevels.currentLevelPipes.ToString()), "-"), FlowLevels.currentSelectedLevelNumber.ToString());
+        GameObject percentageLabel = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.1f), (float)-10);
+        this.currentPercentageTextMesh = (TextMesh)percentageLabel.GetComponent(typeof(TextMesh));
         this.currentPercentageTextMesh.text = (string)RuntimeServices.op_Addition((object)FlowGame.instance.cube.GetCompletionPercentage(), "%");
-        GameObject gameObject3 = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.525f), (float)-10);
-        this.pipesConnectedTextMesh = (TextMesh)gameObject3.GetComponent(typeof(TextMesh));
+        GameObject pipesLabel = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.525f), (float)-10);
+        this.pipesConnectedTextMesh = (TextMesh)pipesLabel.GetComponent(typeof(TextMesh));
         // The counter starts at "0/<total pipes>" before any pipe is connected.
         this.pipesConnectedTextMesh.text = (string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition("0", "/"), (object)FlowLevels.currentLevelPipes);
         this.UpdateScore();
@@ -142,10 +142,10 @@ public class JsGUI : MonoBehaviour
     {
         if (UnityEngine.Input.GetMouseButtonDown(0))
         {
-            this.@object = this.GetHitObject();
+            this.pressedObject = this.GetHitObject();
             // IndexOf returning 0 means the name starts with "cell_", so presses on puzzle cells
             // never arm a GUI click here. Any other hit object does.
-            if (this.@object && this.@object.name.IndexOf("cell_") != 0)
+            if (this.pressedObject && this.pressedObject.name.IndexOf("cell_") != 0)
             {
                 this.isPressed = true;
             }
@@ -156,9 +156,9 @@ public class JsGUI : MonoBehaviour
             GameObject hitObject = this.GetHitObject();
             // A click only counts when the press and the release hit the same object. Dragging off
             // a button cancels it.
-            if (hitObject == this.@object)
+            if (hitObject == this.pressedObject)
             {
-                if (this.@object == this.buttonPauseDestroy)
+                if (this.pressedObject == this.buttonPauseDestroy)
                 {
                     UnityEngine.Object.Destroy(this.buttonPauseDestroy);
                     // A scalePressed of 0 means no menu is open or animating. That keeps a second
@@ -169,7 +169,7 @@ public class JsGUI : MonoBehaviour
                         JsGUI.gamePaused = true;
                     }
                 }
-                else if (this.@object.name == "buttonResume")
+                else if (this.pressedObject.name == "buttonResume")
                 {
                     // Any nonzero value keeps Update calling Scale on both menus. The pause button
                     // is only rebuilt once scalePressed returns to 0.
@@ -180,25 +180,25 @@ public class JsGUI : MonoBehaviour
                     UnityEngine.Object.Destroy(this.buttonQuitDestroy);
                     UnityEngine.Object.Destroy(this.nextRewardDestroy);
                 }
-                else if (this.@object.name == "showInvisibleGooBalls")
+                else if (this.pressedObject.name == "showInvisibleGooBalls")
                 {
                     FlowGoo.linesEnabled = !FlowGoo.linesEnabled;
                     this.UpdateVisibilityHelper();
                 }
-                else if (this.@object.name == "buttonRetry")
+                else if (this.pressedObject.name == "buttonRetry")
                 {
                     Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.pauseMenuRetry);
                     UnityEngine.Application.LoadLevel(0x00000002);
                     JsGUI.gamePaused = false;
                 }
-                else if (this.@object.name == "button_levelselect")
+                else if (this.pressedObject.name == "button_levelselect")
                 {
                     JsGUI.quitFromGame = false;
                     JsGUI.levelSelectScreenFromGame = true;
                     UnityEngine.Application.LoadLevel(0x00000001);
                     JsGUI.gamePaused = false;
                 }
-                else if (this.@object.name == "button_next")
+                else if (this.pressedObject.name == "button_next")
                 {
                     JsGUI.quitFromGame = false;
                     UnityEngine.Application.LoadLevel(0x00000002);
@@ -207,66 +207,66 @@ public class JsGUI : MonoBehaviour
                     FlowLevels.LoadLevel(FlowLevels.currentLevelSize, FlowLevels.currentLevelPipes, FlowLevels.currentSelectedLevelNumber + 0x00000001);
                     JsGUI.gamePaused = false;
                 }
-                else if (this.@object.name == "button_previous")
+                else if (this.pressedObject.name == "button_previous")
                 {
                     JsGUI.quitFromGame = false;
                     UnityEngine.Application.LoadLevel(0x00000002);
                     FlowLevels.LoadLevel(FlowLevels.currentLevelSize, FlowLevels.currentLevelPipes, FlowLevels.currentSelectedLevelNumber - 0x00000001);
                     JsGUI.gamePaused = false;
                 }
-                else if (this.@object.name == "buttonQuit")
+                else if (this.pressedObject.name == "buttonQuit")
                 {
                     JsGUI.quitFromGame = true;
                     UnityEngine.Application.LoadLevel(0x00000001);
                     JsGUI.gamePaused = false;
                 }
-                else if (!!this.pauseMenuDestroy && this.@object.name == "button_plus")
+                else if (!!this.pauseMenuDestroy && this.pressedObject.name == "button_plus")
                 {
                     EventStates.buttonPlusPressed = true;
                 }
-                else if (!!this.pauseMenuDestroy && this.@object.name == "button_minus")
+                else if (!!this.pauseMenuDestroy && this.pressedObject.name == "button_minus")
                 {
                     EventStates.buttonMinusPressed = true;
                 }
-                else if (!!this.pauseMenuDestroy && this.@object.name == "button_musicPlus")
+                else if (!!this.pauseMenuDestroy && this.pressedObject.name == "button_musicPlus")
                 {
                     EventStates.volumeButtonPlusPressed = true;
                 }
-                else if (!!this.pauseMenuDestroy && this.@object.name == "button_musicMinus")
+                else if (!!this.pauseMenuDestroy && this.pressedObject.name == "button_musicMinus")
                 {
                     EventStates.volumeButtonMinusPressed = true;
                 }
-                else if (!!this.pauseMenuDestroy && this.@object.name == "buttonUnbreakablePipes")
+                else if (!!this.pauseMenuDestroy && this.pressedObject.name == "buttonUnbreakablePipes")
                 {
                     EventStates.buttonUnbreakablePipesPressed = true;
                 }
-                else if (this.@object.tag == "buttonPopUp")
+                else if (this.pressedObject.tag == "buttonPopUp")
                 {
-                    if (this.@object.name == PopUpManager.BUTTON_YES || this.@object.name == PopUpManager.BUTTON_NO)
+                    if (this.pressedObject.name == PopUpManager.BUTTON_YES || this.pressedObject.name == PopUpManager.BUTTON_NO)
                     {
-                        PopUpManager.ButtonPressed(this.@object.name);
+                        PopUpManager.ButtonPressed(this.pressedObject.name);
                     }
                     else
                     {
-                        UnityEngine.Object.Destroy(this.@object.transform.parent.gameObject);
+                        UnityEngine.Object.Destroy(this.pressedObject.transform.parent.gameObject);
                     }
                 }
                 else
                 {
                     // Info buttons must be named "buttonInfo_<suffix>". For example,
                     // "buttonInfo_Speed" opens the popup named "PopupSpeed".
-                    string[] array = this.@object.name.Split(new char[] { "_"[0] });
-                    if (array[0] == "buttonInfo")
+                    string[] nameParts = this.pressedObject.name.Split(new char[] { "_"[0] });
+                    if (nameParts[0] == "buttonInfo")
                     {
-                        string text = String.Concat(new object[] { "Popup", array[1] });
-                        PopUpManager.Show(text, new HideCallable(), (ICallable)null);
+                        string popUpName = String.Concat(new object[] { "Popup", nameParts[1] });
+                        PopUpManager.Show(popUpName, new HideCallable(), (ICallable)null);
                     }
                 }
                 // Every armed click that is not tagged "noParticles" gets particles and the
                 // forward sound, whichever branch handled it.
-                if (this.@object.tag != "noParticles")
+                if (this.pressedObject.tag != "noParticles")
                 {
-                    Particles.EmitButtonParticles(this.@object);
+                    Particles.EmitButtonParticles(this.pressedObject);
                     Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.interfaceForward);
                 }
             }
@@ -371,7 +371,7 @@ public class JsGUI : MonoBehaviour
         // is showing or animating.
         if (!this.callLevelCompleteMenuIsPresent && this.animations.scalePressed == 0)
         {
-            GameObject levelCompleteMenu = this.createGUIElement(this.levelCompleteMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, (float)0);
+            GameObject levelCompleteMenuInstance = this.createGUIElement(this.levelCompleteMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, (float)0);
             this.createGUIElement(this.buttonQuit, ScreenLayoutManager.BR, new UnityEngine.Vector2(1.575f, -1.575f), (float)-10);
             UnityEngine.Object.Destroy(this.pauseMenuDestroy);
             UnityEngine.Object.Destroy(this.buttonPauseDestroy);
@@ -398,7 +398,7 @@ public class JsGUI : MonoBehaviour
                 // 2 and 3.
                 GameObject awardWrenchInstance = (GameObject)UnityEngine.Object.Instantiate(this.awardWrench, new UnityEngine.Vector3(-2.75f, 1.5f, -10f) + new UnityEngine.Vector3(i * 1.4f, 0f, 0f), UnityEngine.Quaternion.Euler(0f, 0f, -120f));
                 awardWrenchInstance.name = this.awardWrench.name + "_" + i.ToString();
-                awardWrenchInstance.transform.parent = levelCompleteMenu.transform;
+                awardWrenchInstance.transform.parent = levelCompleteMenuInstance.transform;
                 Component[] psArray = awardWrenchInstance.GetComponentsInChildren(typeof(ParticleSystem));
                 Component[] acArray = awardWrenchInstance.GetComponentsInChildren(typeof(AudioSource));
                 for (int p = 0; p < psArray.Length; p++)
@@ -420,7 +420,7 @@ public class JsGUI : MonoBehaviour
                 yield return new UnityEngine.WaitForSeconds(0.25f);
                 GameObject awardExpertInstance = (GameObject)UnityEngine.Object.Instantiate(this.awardExpert, new UnityEngine.Vector3(0f, 1.5f, -10.5f), UnityEngine.Quaternion.Euler(0f, 0f, -80f));
                 awardExpertInstance.name = this.awardExpert.name;
-                awardExpertInstance.transform.parent = levelCompleteMenu.transform;
+                awardExpertInstance.transform.parent = levelCompleteMenuInstance.transform;
                 yield return new UnityEngine.WaitForSeconds(0.25f);
                 experted = true;
                 Sounds.instance.Play(Sounds.mainSoundEffectAudioSource2, Sounds.instance.awardExpert);
@@ -437,11 +437,11 @@ public class JsGUI : MonoBehaviour
     /// </summary>
     public virtual void NextReward(int rewardId, bool expert)
     {
-        GameObject gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(this.nextReward, ScreenProps.GUIObjectPositionBC(this.nextReward) + (Vector3)new UnityEngine.Vector2(0f, 0.25f), UnityEngine.Quaternion.identity);
-        this.nextRewardDestroy = gameObject;
-        gameObject.transform.parent = this.transform;
-        TextMesh textMesh = (TextMesh)gameObject.GetComponent(typeof(TextMesh));
-        gameObject.name = "NextRewardText";
+        GameObject nextRewardText = (GameObject)(object)UnityEngine.Object.Instantiate(this.nextReward, ScreenProps.GUIObjectPositionBC(this.nextReward) + (Vector3)new UnityEngine.Vector2(0f, 0.25f), UnityEngine.Quaternion.identity);
+        this.nextRewardDestroy = nextRewardText;
+        nextRewardText.transform.parent = this.transform;
+        TextMesh textMesh = (TextMesh)nextRewardText.GetComponent(typeof(TextMesh));
+        nextRewardText.name = "NextRewardText";
         if (rewardId == 0x00000001)
         {
             textMesh.text = "<b>Next award: 2 wrenches</b>\nTo get it, cover 100% cube surface";
@@ -471,41 +471,41 @@ public class JsGUI : MonoBehaviour
     /// </summary>
     public virtual GameObject createGUIElement(GameObject @object, int positionId, UnityEngine.Vector2 offset, float z)
     {
-        GameObject gameObject = null;
-        gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(@object, (Vector3)UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
-        ScreenLayoutManager.AddElement(gameObject, positionId, offset, z);
+        GameObject element = null;
+        element = (GameObject)(object)UnityEngine.Object.Instantiate(@object, (Vector3)UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
+        ScreenLayoutManager.AddElement(element, positionId, offset, z);
         // Copying the prefab name drops "(Clone)", so the name checks in Update and the Find calls
         // match.
-        gameObject.name = @object.name;
-        gameObject.transform.parent = this.transform;
+        element.name = @object.name;
+        element.transform.parent = this.transform;
         if (@object == this.buttonPause)
         {
-            this.buttonPauseDestroy = gameObject;
+            this.buttonPauseDestroy = element;
         }
         else if (@object == this.pauseMenu)
         {
-            this.pauseMenuDestroy = gameObject;
+            this.pauseMenuDestroy = element;
             // Menus start at zero scale so the Scale animation can grow them in.
             this.pauseMenuDestroy.transform.localScale = new UnityEngine.Vector3(0f, 0f, 0f);
         }
         else if (@object == this.buttonResume)
         {
-            this.buttonResumeDestroy = gameObject;
+            this.buttonResumeDestroy = element;
         }
         else if (@object == this.buttonQuit)
         {
-            this.buttonQuitDestroy = gameObject;
+            this.buttonQuitDestroy = element;
         }
         else if (@object == this.buttonShowGooBalls)
         {
-            this.buttonShowGooBallsDestroy = gameObject;
+            this.buttonShowGooBallsDestroy = element;
         }
         else if (@object == this.levelCompleteMenu)
         {
-            this.levelCompleteMenuDestroy = gameObject;
+            this.levelCompleteMenuDestroy = element;
             this.levelCompleteMenuDestroy.transform.localScale = new UnityEngine.Vector3(0f, 0f, 0f);
         }
-        return gameObject;
+        return element;
     }
 
     /// <summary>
@@ -515,19 +515,19 @@ public class JsGUI : MonoBehaviour
     /// </summary>
     public virtual void CreateBackground(GameObject @object, float distance)
     {
-        GameObject gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(@object, new UnityEngine.Vector3(0f, 0f, distance), UnityEngine.Quaternion.Euler(180f, (float)0, (float)0));
-        gameObject.name = @object.name;
-        Vector3 vector = UnityEngine.Camera.main.ScreenToWorldPoint(new UnityEngine.Vector3(0f, UnityEngine.Screen.height, distance * 0x00000003));
-        Vector3 vector2 = UnityEngine.Camera.main.ScreenToWorldPoint(new UnityEngine.Vector3(UnityEngine.Screen.width, 0f, distance * 0x00000003));
-        float num = gameObject.renderer.bounds.size.y;
-        float num2 = gameObject.renderer.bounds.size.x;
-        Vector3 localScale = gameObject.transform.localScale;
-        localScale.y = vector.y * localScale.y / num;
-        localScale.x = vector2.x * localScale.x / num2;
-        gameObject.transform.localScale = localScale;
+        GameObject backgroundInstance = (GameObject)(object)UnityEngine.Object.Instantiate(@object, new UnityEngine.Vector3(0f, 0f, distance), UnityEngine.Quaternion.Euler(180f, (float)0, (float)0));
+        backgroundInstance.name = @object.name;
+        Vector3 topLeft = UnityEngine.Camera.main.ScreenToWorldPoint(new UnityEngine.Vector3(0f, UnityEngine.Screen.height, distance * 0x00000003));
+        Vector3 bottomRight = UnityEngine.Camera.main.ScreenToWorldPoint(new UnityEngine.Vector3(UnityEngine.Screen.width, 0f, distance * 0x00000003));
+        float boundsHeight = backgroundInstance.renderer.bounds.size.y;
+        float boundsWidth = backgroundInstance.renderer.bounds.size.x;
+        Vector3 localScale = backgroundInstance.transform.localScale;
+        localScale.y = topLeft.y * localScale.y / boundsHeight;
+        localScale.x = bottomRight.x * localScale.x / boundsWidth;
+        backgroundInstance.transform.localScale = localScale;
         // Only the latest background is tracked. Update destroys it when the menu animation is at
         // rest.
-        this.backgroundDestroy = gameObject;
+        this.backgroundDestroy = backgroundInstance;
     }
 
     /// <summary>
@@ -539,10 +539,10 @@ public class JsGUI : MonoBehaviour
         Stats stats = GameData.GetStats();
         if (!this.scoreIsCreated)
         {
-            GameObject gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(this.currentLevelGUI, ScreenProps.GUIObjectPositionTR(this.currentLevelGUI) + (Vector3)new UnityEngine.Vector2(-0.2f, 0f), UnityEngine.Quaternion.identity);
+            GameObject scoreText = (GameObject)(object)UnityEngine.Object.Instantiate(this.currentLevelGUI, ScreenProps.GUIObjectPositionTR(this.currentLevelGUI) + (Vector3)new UnityEngine.Vector2(-0.2f, 0f), UnityEngine.Quaternion.identity);
             this.scoreIsCreated = true;
-            gameObject.name = "totalScore";
-            TextMesh textMesh = (TextMesh)gameObject.GetComponent(typeof(TextMesh));
+            scoreText.name = "totalScore";
+            TextMesh textMesh = (TextMesh)scoreText.GetComponent(typeof(TextMesh));
             textMesh.characterSize = 0.18f;
             textMesh.anchor = TextAnchor.UpperRight;
             textMesh.text = stats.score.ToString();
@@ -554,9 +554,9 @@ public class JsGUI : MonoBehaviour
         }
         else
         {
-            GameObject gameObject2 = UnityEngine.GameObject.Find("totalScore");
-            ((Animation)gameObject2.GetComponentInChildren(typeof(Animation))).Play();
-            ((TextMesh)gameObject2.GetComponentInChildren(typeof(TextMesh))).text = stats.score.ToString();
+            GameObject scoreText = UnityEngine.GameObject.Find("totalScore");
+            ((Animation)scoreText.GetComponentInChildren(typeof(Animation))).Play();
+            ((TextMesh)scoreText.GetComponentInChildren(typeof(TextMesh))).text = stats.score.ToString();
         }
     }
 
@@ -568,41 +568,41 @@ public class JsGUI : MonoBehaviour
     {
         LevelData levelData = GameData.GetLevelData(FlowLevels.currentLevelSize, FlowLevels.currentLevelPipes, FlowLevels.currentSelectedLevelNumber);
         int reward = levelData.reward;
-        GameObject gameObject = null;
-        Vector3 vector = new Vector3(0.06f, 0.06f, 0.06f);
-        GameObject gameObject2 = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000002], (Vector3)UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
-        gameObject2.name = "levelStatusGUI";
-        gameObject2.transform.parent = this.transform;
+        GameObject wrench = null;
+        Vector3 wrenchScale = new Vector3(0.06f, 0.06f, 0.06f);
+        GameObject statusContainer = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000002], (Vector3)UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
+        statusContainer.name = "levelStatusGUI";
+        statusContainer.transform.parent = this.transform;
         // Wrenches sit at x = -0.5, 0 and 0.5, one more for each reward step. The expert icon goes
         // at 1.1 and only appears for reward 4.
         if (reward >= 0x00000001)
         {
-            gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(-0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
-            gameObject.transform.localScale = vector;
-            gameObject.transform.parent = gameObject2.transform;
+            wrench = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(-0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
+            wrench.transform.localScale = wrenchScale;
+            wrench.transform.parent = statusContainer.transform;
         }
         if (reward >= 0x00000002)
         {
-            gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(0f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
-            gameObject.transform.localScale = vector;
-            gameObject.transform.parent = gameObject2.transform;
+            wrench = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(0f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
+            wrench.transform.localScale = wrenchScale;
+            wrench.transform.parent = statusContainer.transform;
         }
         if (reward >= 0x00000003)
         {
-            gameObject = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
-            gameObject.transform.localScale = vector;
-            gameObject.transform.parent = gameObject2.transform;
+            wrench = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
+            wrench.transform.localScale = wrenchScale;
+            wrench.transform.parent = statusContainer.transform;
         }
         if (reward == 0x00000004)
         {
-            GameObject gameObject3 = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000001], ((Component)this).transform.position + new UnityEngine.Vector3(1.1f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)0, (float)0, (float)-70));
-            gameObject3.transform.localScale = new UnityEngine.Vector3(0.4f, 0.4f, 0.4f);
-            gameObject3.transform.parent = gameObject2.transform;
+            GameObject expertIcon = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000001], ((Component)this).transform.position + new UnityEngine.Vector3(1.1f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)0, (float)0, (float)-70));
+            expertIcon.transform.localScale = new UnityEngine.Vector3(0.4f, 0.4f, 0.4f);
+            expertIcon.transform.parent = statusContainer.transform;
         }
         // The container is shrunk to 0.55 and anchored at the top middle after its children are
         // attached, so they scale along with it.
-        gameObject2.transform.localScale = new UnityEngine.Vector3(0.55f, 0.55f, 1f);
-        ScreenLayoutManager.AddElement(gameObject2, ScreenLayoutManager.TM, new UnityEngine.Vector2(0f, 0.75f), -10);
+        statusContainer.transform.localScale = new UnityEngine.Vector3(0.55f, 0.55f, 1f);
+        ScreenLayoutManager.AddElement(statusContainer, ScreenLayoutManager.TM, new UnityEngine.Vector2(0f, 0.75f), -10);
     }
 
     public virtual GameObject GetHitObject()

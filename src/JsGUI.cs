@@ -102,7 +102,7 @@ public class JsGUI : MonoBehaviour
         JsGUI.instance = this;
         // The int overload of Random.Range excludes its maximum, so the first ambient sound plays
         // after 15 to 29 whole seconds.
-        this.Invoke("PlayAmbientSound", (float)UnityEngine.Random.Range(0x0000000F, 0x0000001E));
+        this.Invoke("PlayAmbientSound", UnityEngine.Random.Range(0x0000000F, 0x0000001E));
         if (Sounds.mainMusicAudioSource.clip != Sounds.instance.gameMusic)
         {
             Sounds.instance.Play(Sounds.mainMusicAudioSource, Sounds.instance.gameMusic);
@@ -112,19 +112,19 @@ public class JsGUI : MonoBehaviour
         // already exists in the scene.
         if (UnityEngine.GameObject.Find("buttonPause") == null && this.levelInProgress == flag)
         {
-            this.createGUIElement(this.buttonPause, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.05f, -1.05f), (float)0);
-            this.createGUIElement(this.buttonRetry, ScreenLayoutManager.TR, new UnityEngine.Vector2(1.55f, -3.5f), (float)-10);
-            this.createGUIElement(this.buttonShowGooBalls, ScreenLayoutManager.BR, new UnityEngine.Vector2(0.2f, 0.4f), (float)0);
+            this.createGUIElement(this.buttonPause, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.05f, -1.05f), 0);
+            this.createGUIElement(this.buttonRetry, ScreenLayoutManager.TR, new UnityEngine.Vector2(1.55f, -3.5f), -10);
+            this.createGUIElement(this.buttonShowGooBalls, ScreenLayoutManager.BR, new UnityEngine.Vector2(0.2f, 0.4f), 0);
         }
-        GameObject levelLabel = (GameObject)this.createGUIElement(this.currentLevelGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -0.7f), (float)-10);
-        ((TextMesh)levelLabel.GetComponent(typeof(TextMesh))).text = (string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition((object)FlowLevels.currentLevelSize, "-"), FlowLevels.currentLevelPipes.ToString()), "-"), FlowLevels.currentSelectedLevelNumber.ToString());
-        GameObject percentageLabel = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.1f), (float)-10);
+        GameObject levelLabel = this.createGUIElement(this.currentLevelGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -0.7f), -10);
+        ((TextMesh)levelLabel.GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(RuntimeServices.op_Addition(FlowLevels.currentLevelSize, "-"), FlowLevels.currentLevelPipes.ToString()), "-"), FlowLevels.currentSelectedLevelNumber.ToString());
+        GameObject percentageLabel = this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.1f), -10);
         this.currentPercentageTextMesh = (TextMesh)percentageLabel.GetComponent(typeof(TextMesh));
-        this.currentPercentageTextMesh.text = (string)RuntimeServices.op_Addition((object)FlowGame.instance.cube.GetCompletionPercentage(), "%");
-        GameObject pipesLabel = (GameObject)this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.525f), (float)-10);
+        this.currentPercentageTextMesh.text = RuntimeServices.op_Addition(FlowGame.instance.cube.GetCompletionPercentage(), "%");
+        GameObject pipesLabel = this.createGUIElement(this.currentLevelPercentageGUI, ScreenLayoutManager.TL, new UnityEngine.Vector2(0.05f, -1.525f), -10);
         this.pipesConnectedTextMesh = (TextMesh)pipesLabel.GetComponent(typeof(TextMesh));
         // The counter starts at "0/<total pipes>" before any pipe is connected.
-        this.pipesConnectedTextMesh.text = (string)RuntimeServices.op_Addition((string)RuntimeServices.op_Addition("0", "/"), (object)FlowLevels.currentLevelPipes);
+        this.pipesConnectedTextMesh.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition("0", "/"), FlowLevels.currentLevelPipes);
         this.UpdateScore();
         this.UpdateVisibilityHelper();
         this.LevelStatusGUI();
@@ -135,7 +135,7 @@ public class JsGUI : MonoBehaviour
         Sounds.instance.RandomSound(Sounds.mainAmbientSource);
         // The method reschedules itself, so ambient sounds keep playing at random 15 to 29 second
         // gaps for as long as this component lives.
-        this.Invoke("PlayAmbientSound", (float)UnityEngine.Random.Range(0x0000000F, 0x0000001E));
+        this.Invoke("PlayAmbientSound", UnityEngine.Random.Range(0x0000000F, 0x0000001E));
     }
 
     public virtual void Update()
@@ -259,7 +259,7 @@ public class JsGUI : MonoBehaviour
                     if (nameParts[0] == "buttonInfo")
                     {
                         string popUpName = String.Concat(new object[] { "Popup", nameParts[1] });
-                        PopUpManager.Show(popUpName, new HideCallable(), (ICallable)null);
+                        PopUpManager.Show(popUpName, new HideCallable(), null);
                     }
                 }
                 // Every armed click that is not tagged "noParticles" gets particles and the
@@ -300,7 +300,7 @@ public class JsGUI : MonoBehaviour
             }
             if (this.buttonPauseDestroy == null)
             {
-                this.createGUIElement(this.buttonPause, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.05f, -1.05f), (float)0);
+                this.createGUIElement(this.buttonPause, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.05f, -1.05f), 0);
             }
         }
     }
@@ -325,9 +325,9 @@ public class JsGUI : MonoBehaviour
 
     public virtual void CreatPauseMenuNav()
     {
-        this.createGUIElement(this.pauseMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, (float)0);
-        this.createGUIElement(this.buttonResume, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.575f, -1.575f), (float)-10);
-        this.createGUIElement(this.buttonQuit, ScreenLayoutManager.BR, new UnityEngine.Vector2(1.575f, -1.575f), (float)-10);
+        this.createGUIElement(this.pauseMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, 0);
+        this.createGUIElement(this.buttonResume, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.575f, -1.575f), -10);
+        this.createGUIElement(this.buttonQuit, ScreenLayoutManager.BR, new UnityEngine.Vector2(1.575f, -1.575f), -10);
         this.CreateBackground(this.background, -9f);
         this.buttonShowGooBallsDestroy.SetActive(false);
         this.animations.scalePressed = 1;
@@ -340,7 +340,7 @@ public class JsGUI : MonoBehaviour
         // can no longer return it.
         if (FlowLevels.currentSelectedLevelNumber == 0x00000001)
         {
-            this.buttonPreviousFoundInstance = ((Component)this.transform.Find((string)RuntimeServices.op_Addition(menuName, "/button_previous"))).gameObject;
+            this.buttonPreviousFoundInstance = this.transform.Find(RuntimeServices.op_Addition(menuName, "/button_previous")).gameObject;
             this.gamePreviousFoundInstance = this.buttonPreviousFoundInstance.transform.FindChild("game_previous");
             this.buttonPreviousFoundInstance.renderer.material.color = new UnityEngine.Color(0.2f, 0.2f, 0f, 1f);
             this.buttonPreviousFoundInstance.collider.enabled = false;
@@ -349,7 +349,7 @@ public class JsGUI : MonoBehaviour
         // On the last level of this size and pipe count, the next button gets the same treatment.
         if (FlowLevels.currentSelectedLevelNumber >= FlowLevels.GetLevelCount(FlowLevels.currentLevelSize, FlowLevels.currentLevelPipes))
         {
-            this.buttonNextFoundInstance = ((Component)this.transform.Find((string)RuntimeServices.op_Addition(menuName, "/button_next"))).gameObject;
+            this.buttonNextFoundInstance = this.transform.Find(RuntimeServices.op_Addition(menuName, "/button_next")).gameObject;
             this.gameNextFoundInstance = this.buttonNextFoundInstance.transform.FindChild("game_next");
             this.buttonNextFoundInstance.renderer.material.color = new UnityEngine.Color(0.2f, 0.2f, 0f, 1f);
             this.buttonNextFoundInstance.collider.enabled = false;
@@ -371,8 +371,8 @@ public class JsGUI : MonoBehaviour
         // is showing or animating.
         if (!this.callLevelCompleteMenuIsPresent && this.animations.scalePressed == 0)
         {
-            GameObject levelCompleteMenuInstance = this.createGUIElement(this.levelCompleteMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, (float)0);
-            this.createGUIElement(this.buttonQuit, ScreenLayoutManager.BR, new UnityEngine.Vector2(1.575f, -1.575f), (float)-10);
+            GameObject levelCompleteMenuInstance = this.createGUIElement(this.levelCompleteMenu, ScreenLayoutManager.MC, UnityEngine.Vector2.zero, 0);
+            this.createGUIElement(this.buttonQuit, ScreenLayoutManager.BR, new UnityEngine.Vector2(1.575f, -1.575f), -10);
             UnityEngine.Object.Destroy(this.pauseMenuDestroy);
             UnityEngine.Object.Destroy(this.buttonPauseDestroy);
             this.buttonShowGooBallsDestroy.SetActive(false);
@@ -437,7 +437,7 @@ public class JsGUI : MonoBehaviour
     /// </summary>
     public virtual void NextReward(int rewardId, bool expert)
     {
-        GameObject nextRewardText = (GameObject)(object)UnityEngine.Object.Instantiate(this.nextReward, ScreenProps.GUIObjectPositionBC(this.nextReward) + (Vector3)new UnityEngine.Vector2(0f, 0.25f), UnityEngine.Quaternion.identity);
+        GameObject nextRewardText = (GameObject)UnityEngine.Object.Instantiate(this.nextReward, ScreenProps.GUIObjectPositionBC(this.nextReward) + (Vector3)new UnityEngine.Vector2(0f, 0.25f), UnityEngine.Quaternion.identity);
         this.nextRewardDestroy = nextRewardText;
         nextRewardText.transform.parent = this.transform;
         TextMesh textMesh = (TextMesh)nextRewardText.GetComponent(typeof(TextMesh));
@@ -461,7 +461,7 @@ public class JsGUI : MonoBehaviour
     /// </summary>
     public virtual void SetCompletePercentage(int value)
     {
-        this.currentPercentageTextMesh.text = (string)RuntimeServices.op_Addition(value, "%");
+        this.currentPercentageTextMesh.text = RuntimeServices.op_Addition(value, "%");
     }
 
     /// <summary>
@@ -472,7 +472,7 @@ public class JsGUI : MonoBehaviour
     public virtual GameObject createGUIElement(GameObject @object, int positionId, UnityEngine.Vector2 offset, float z)
     {
         GameObject element = null;
-        element = (GameObject)(object)UnityEngine.Object.Instantiate(@object, (Vector3)UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
+        element = (GameObject)UnityEngine.Object.Instantiate(@object, UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
         ScreenLayoutManager.AddElement(element, positionId, offset, z);
         // Copying the prefab name drops "(Clone)", so the name checks in Update and the Find calls
         // match.
@@ -515,7 +515,7 @@ public class JsGUI : MonoBehaviour
     /// </summary>
     public virtual void CreateBackground(GameObject @object, float distance)
     {
-        GameObject backgroundInstance = (GameObject)(object)UnityEngine.Object.Instantiate(@object, new UnityEngine.Vector3(0f, 0f, distance), UnityEngine.Quaternion.Euler(180f, (float)0, (float)0));
+        GameObject backgroundInstance = (GameObject)UnityEngine.Object.Instantiate(@object, new UnityEngine.Vector3(0f, 0f, distance), UnityEngine.Quaternion.Euler(180f, 0, 0));
         backgroundInstance.name = @object.name;
         Vector3 topLeft = UnityEngine.Camera.main.ScreenToWorldPoint(new UnityEngine.Vector3(0f, UnityEngine.Screen.height, distance * 0x00000003));
         Vector3 bottomRight = UnityEngine.Camera.main.ScreenToWorldPoint(new UnityEngine.Vector3(UnityEngine.Screen.width, 0f, distance * 0x00000003));
@@ -539,7 +539,7 @@ public class JsGUI : MonoBehaviour
         Stats stats = GameData.GetStats();
         if (!this.scoreIsCreated)
         {
-            GameObject scoreText = (GameObject)(object)UnityEngine.Object.Instantiate(this.currentLevelGUI, ScreenProps.GUIObjectPositionTR(this.currentLevelGUI) + (Vector3)new UnityEngine.Vector2(-0.2f, 0f), UnityEngine.Quaternion.identity);
+            GameObject scoreText = (GameObject)UnityEngine.Object.Instantiate(this.currentLevelGUI, ScreenProps.GUIObjectPositionTR(this.currentLevelGUI) + (Vector3)new UnityEngine.Vector2(-0.2f, 0f), UnityEngine.Quaternion.identity);
             this.scoreIsCreated = true;
             scoreText.name = "totalScore";
             TextMesh textMesh = (TextMesh)scoreText.GetComponent(typeof(TextMesh));
@@ -570,32 +570,32 @@ public class JsGUI : MonoBehaviour
         int reward = levelData.reward;
         GameObject wrench = null;
         Vector3 wrenchScale = new Vector3(0.06f, 0.06f, 0.06f);
-        GameObject statusContainer = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000002], (Vector3)UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
+        GameObject statusContainer = (GameObject)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000002], UnityEngine.Vector2.zero, UnityEngine.Quaternion.identity);
         statusContainer.name = "levelStatusGUI";
         statusContainer.transform.parent = this.transform;
         // Wrenches sit at x = -0.5, 0 and 0.5, one more for each reward step. The expert icon goes
         // at 1.1 and only appears for reward 4.
         if (reward >= 0x00000001)
         {
-            wrench = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(-0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
+            wrench = (GameObject)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], this.transform.position + new UnityEngine.Vector3(-0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler(180, 0, 0));
             wrench.transform.localScale = wrenchScale;
             wrench.transform.parent = statusContainer.transform;
         }
         if (reward >= 0x00000002)
         {
-            wrench = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(0f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
+            wrench = (GameObject)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], this.transform.position + new UnityEngine.Vector3(0f, 0f, -0.15f), UnityEngine.Quaternion.Euler(180, 0, 0));
             wrench.transform.localScale = wrenchScale;
             wrench.transform.parent = statusContainer.transform;
         }
         if (reward >= 0x00000003)
         {
-            wrench = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], ((Component)this).transform.position + new UnityEngine.Vector3(0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)180, (float)0, (float)0));
+            wrench = (GameObject)UnityEngine.Object.Instantiate(this.levelStatusObjects[0], this.transform.position + new UnityEngine.Vector3(0.5f, 0f, -0.15f), UnityEngine.Quaternion.Euler(180, 0, 0));
             wrench.transform.localScale = wrenchScale;
             wrench.transform.parent = statusContainer.transform;
         }
         if (reward == 0x00000004)
         {
-            GameObject expertIcon = (GameObject)(object)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000001], ((Component)this).transform.position + new UnityEngine.Vector3(1.1f, 0f, -0.15f), UnityEngine.Quaternion.Euler((float)0, (float)0, (float)-70));
+            GameObject expertIcon = (GameObject)UnityEngine.Object.Instantiate(this.levelStatusObjects[0x00000001], this.transform.position + new UnityEngine.Vector3(1.1f, 0f, -0.15f), UnityEngine.Quaternion.Euler(0, 0, -70));
             expertIcon.transform.localScale = new UnityEngine.Vector3(0.4f, 0.4f, 0.4f);
             expertIcon.transform.parent = statusContainer.transform;
         }
@@ -615,7 +615,7 @@ public class JsGUI : MonoBehaviour
         {
             return null;
         }
-        return ((Component)raycastHit.transform).gameObject;
+        return raycastHit.transform.gameObject;
     }
 
     /// <summary>

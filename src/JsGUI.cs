@@ -97,7 +97,6 @@ public class JsGUI : MonoBehaviour
 
     public virtual void Start()
     {
-        bool flag = true;
         // The static instance is only assigned here, so it stays null until Start has run.
         JsGUI.instance = this;
         // The int overload of Random.Range excludes its maximum, so the first ambient sound plays
@@ -108,9 +107,9 @@ public class JsGUI : MonoBehaviour
             Sounds.instance.Play(Sounds.mainMusicAudioSource, Sounds.instance.gameMusic);
         }
         this.levelInProgress = true;
-        // flag is always true, so the buttons are only created when no "buttonPause" object
-        // already exists in the scene.
-        if (UnityEngine.GameObject.Find("buttonPause") == null && this.levelInProgress == flag)
+        // levelInProgress was just set to true, so the buttons are only created when no
+        // "buttonPause" object already exists in the scene.
+        if (UnityEngine.GameObject.Find("buttonPause") == null && this.levelInProgress)
         {
             this.createGUIElement(this.buttonPause, ScreenLayoutManager.BL, new UnityEngine.Vector2(-1.05f, -1.05f), 0);
             this.createGUIElement(this.buttonRetry, ScreenLayoutManager.TR, new UnityEngine.Vector2(1.55f, -3.5f), -10);

@@ -187,20 +187,20 @@ public class JsGUI : MonoBehaviour
                 else if (this.pressedObject.name == "buttonRetry")
                 {
                     Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.pauseMenuRetry);
-                    UnityEngine.Application.LoadLevel(0x00000002);
+                    UnityEngine.Application.LoadLevel(SystemInf.SCENE_GAME);
                     JsGUI.gamePaused = false;
                 }
                 else if (this.pressedObject.name == "button_levelselect")
                 {
                     JsGUI.quitFromGame = false;
                     JsGUI.levelSelectScreenFromGame = true;
-                    UnityEngine.Application.LoadLevel(0x00000001);
+                    UnityEngine.Application.LoadLevel(SystemInf.SCENE_MENU);
                     JsGUI.gamePaused = false;
                 }
                 else if (this.pressedObject.name == "button_next")
                 {
                     JsGUI.quitFromGame = false;
-                    UnityEngine.Application.LoadLevel(0x00000002);
+                    UnityEngine.Application.LoadLevel(SystemInf.SCENE_GAME);
                     // Application.LoadLevel only takes effect at the end of the frame, so
                     // FlowLevels.LoadLevel still runs before the reloaded scene starts.
                     FlowLevels.LoadLevel(FlowLevels.currentLevelSize, FlowLevels.currentLevelPipes, FlowLevels.currentSelectedLevelNumber + 0x00000001);
@@ -209,14 +209,14 @@ public class JsGUI : MonoBehaviour
                 else if (this.pressedObject.name == "button_previous")
                 {
                     JsGUI.quitFromGame = false;
-                    UnityEngine.Application.LoadLevel(0x00000002);
+                    UnityEngine.Application.LoadLevel(SystemInf.SCENE_GAME);
                     FlowLevels.LoadLevel(FlowLevels.currentLevelSize, FlowLevels.currentLevelPipes, FlowLevels.currentSelectedLevelNumber - 0x00000001);
                     JsGUI.gamePaused = false;
                 }
                 else if (this.pressedObject.name == "buttonQuit")
                 {
                     JsGUI.quitFromGame = true;
-                    UnityEngine.Application.LoadLevel(0x00000001);
+                    UnityEngine.Application.LoadLevel(SystemInf.SCENE_MENU);
                     JsGUI.gamePaused = false;
                 }
                 else if (!!this.pauseMenuDestroy && this.pressedObject.name == "button_plus")

@@ -42,7 +42,7 @@ public class JsIntro : MonoBehaviour
 		// A key press only skips after 0.2 seconds; otherwise scene 1 loads at 2.5 seconds.
 		if ((Input.anyKeyDown && Time.time > 0.2f) || Time.time > 2.5f)
 		{
-			Application.LoadLevel(1);
+			Application.LoadLevel(SystemInf.SCENE_MENU);
 		}
 	}
 

@@ -35,7 +35,7 @@ public class JsIntro : MonoBehaviour
 		// The logo is spawned once, after 0.2 seconds, guarded by done.
 		if (Time.time > 0.2f && !done)
 		{
-			logoInstance = (GameObject)(UnityEngine.Object)Instantiate(logoEllarel, new Vector3(0f, 0f, 0f), Quaternion.identity);
+			logoInstance = (GameObject)Instantiate(logoEllarel, new Vector3(0f, 0f, 0f), Quaternion.identity);
 			logoInstance.name = logoEllarel.name;
 			done = true;
 		}

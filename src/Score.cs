@@ -100,7 +100,7 @@ public class Score : UnityEngine.MonoBehaviour
         yield return new UnityEngine.WaitForSeconds(0.4f);
         // Must match the displayed factors: 50 squares, difficultyMultiplier 1 and award 3 give 50
         // * 2 * 1.3 = 130.
-        float multiplification = cellCount * (difficultyMultiplier + 1) * (UnityScript.Lang.UnityBuiltins.parseFloat(awardMultiplier) / 10 + 1);
+        float totalScore = cellCount * (difficultyMultiplier + 1) * (UnityScript.Lang.UnityBuiltins.parseFloat(awardMultiplier) / 10 + 1);
         ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = true;
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.scoreCount);
 
@@ -108,7 +108,7 @@ public class Score : UnityEngine.MonoBehaviour
         {
             // Ceil turns the fractional product into a whole score, so the last step shows the
             // total rounded up.
-            totalScoreChildComponent.text = UnityEngine.Mathf.Ceil(multiplification / 9 * i).ToString();
+            totalScoreChildComponent.text = UnityEngine.Mathf.Ceil(totalScore / 9 * i).ToString();
             yield return new UnityEngine.WaitForSeconds(0.05f);
         }
 
@@ -128,12 +128,12 @@ public class Score : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual System.Collections.IEnumerator AwardMultiplier(UnityEngine.GameObject @object, int award, UnityEngine.Vector3 pos, int multiplier, string prefix, string suffix)
     {
-        UnityEngine.GameObject instance = (UnityEngine.GameObject)(object)UnityEngine.Object.Instantiate((UnityEngine.Object)@object, pos, UnityEngine.Quaternion.identity);
+        UnityEngine.GameObject multiplierInstance = (UnityEngine.GameObject)(object)UnityEngine.Object.Instantiate((UnityEngine.Object)@object, pos, UnityEngine.Quaternion.identity);
 
-        ((UnityEngine.Object)instance).name = ((UnityEngine.Object)@object).name;
-        instance.transform.parent = ((UnityEngine.Component)this).transform;
+        ((UnityEngine.Object)multiplierInstance).name = ((UnityEngine.Object)@object).name;
+        multiplierInstance.transform.parent = ((UnityEngine.Component)this).transform;
 
-        UnityEngine.TextMesh textMesh = (UnityEngine.TextMesh)(object)instance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
+        UnityEngine.TextMesh textMesh = (UnityEngine.TextMesh)(object)multiplierInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
 
         textMesh.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, multiplier), suffix);
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.score);

@@ -29,8 +29,8 @@ public class Score : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void OnDestroy()
     {
-        if ((UnityEngine.Object)Sounds.mainSoundEffectAudioSource)
-            ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = false;
+        if (Sounds.mainSoundEffectAudioSource)
+            ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = false;
     }
 
     /// <summary>
@@ -42,27 +42,27 @@ public class Score : UnityEngine.MonoBehaviour
         int i;
         i = default;
 
-        UnityEngine.GameObject cellCountInstance = (UnityEngine.GameObject)(object)UnityEngine.Object.Instantiate((UnityEngine.Object)cellCountText, new UnityEngine.Vector3(1.5f, 0.25f, -10), UnityEngine.Quaternion.identity);
-        ((UnityEngine.Object)cellCountInstance).name = ((UnityEngine.Object)cellCountText).name;
-        cellCountInstance.transform.parent = ((UnityEngine.Component)this).transform;
+        UnityEngine.GameObject cellCountInstance = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(cellCountText, new UnityEngine.Vector3(1.5f, 0.25f, -10), UnityEngine.Quaternion.identity);
+        cellCountInstance.name = cellCountText.name;
+        cellCountInstance.transform.parent = this.transform;
         AddScoreExplanationText("Squares covered:", cellCountInstance.transform.position, 0.1f);
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.score);
 
         // The count sound loops across the ten count-up steps and is stopped right after them.
         yield return new UnityEngine.WaitForSeconds(0.3f);
-        ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = true;
+        ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = true;
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.scoreCount);
 
         // Ten steps from 0 to the full value; Ceil keeps each shown step whole, e.g. 25 squares
         // shows 0, 3, 6, 9, 12, 14, 17, 20, 23, 25.
         for (i = 0; i <= 9; i++)
         {
-            ((UnityEngine.TextMesh)(object)cellCountInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh))).text = UnityEngine.Mathf.Ceil(UnityScript.Lang.UnityBuiltins.parseFloat(cellCount) / 9 * i).ToString();
+            ((UnityEngine.TextMesh)cellCountInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh))).text = UnityEngine.Mathf.Ceil(UnityScript.Lang.UnityBuiltins.parseFloat(cellCount) / 9 * i).ToString();
             yield return new UnityEngine.WaitForSeconds(0.05f);
         }
 
-        ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = false;
-        ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.Stop();
+        ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = false;
+        ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.Stop();
 
         yield return new UnityEngine.WaitForSeconds(0.1f);
         // Same height as the difficulty multiplier placed just below, so the label and its value
@@ -87,12 +87,12 @@ public class Score : UnityEngine.MonoBehaviour
         // Each award step adds 10 percent, so an award of 3 ends at +30%.
         yield return StartCoroutine_Auto(AwardMultiplier(awardMultiplierText, awardMultiplier, new UnityEngine.Vector3(1.5f, -0.75f, -10), 10, "+", "%"));
 
-        UnityEngine.GameObject totalScoreTextInstance = (UnityEngine.GameObject)(object)UnityEngine.Object.Instantiate((UnityEngine.Object)totalScoreText, new UnityEngine.Vector3(1.5f, -1.875f, -10), UnityEngine.Quaternion.identity);
-        ((UnityEngine.Object)totalScoreTextInstance).name = ((UnityEngine.Object)totalScoreText).name;
-        totalScoreTextInstance.transform.parent = ((UnityEngine.Component)this).transform;
+        UnityEngine.GameObject totalScoreTextInstance = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(totalScoreText, new UnityEngine.Vector3(1.5f, -1.875f, -10), UnityEngine.Quaternion.identity);
+        totalScoreTextInstance.name = totalScoreText.name;
+        totalScoreTextInstance.transform.parent = this.transform;
         AddScoreExplanationText("__________________________", new UnityEngine.Vector3(1.5f, -1, -10), 0.15f);
         AddScoreExplanationText("Total\nScore", new UnityEngine.Vector3(1.5f, -1.875f, -10), 0.15f);
-        UnityEngine.TextMesh totalScoreChildComponent = (UnityEngine.TextMesh)(object)totalScoreTextInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
+        UnityEngine.TextMesh totalScoreChildComponent = (UnityEngine.TextMesh)totalScoreTextInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
         totalScoreChildComponent.anchor = UnityEngine.TextAnchor.MiddleRight;
         totalScoreChildComponent.characterSize = 0.19f;
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.score);
@@ -101,7 +101,7 @@ public class Score : UnityEngine.MonoBehaviour
         // Must match the displayed factors: 50 squares, difficultyMultiplier 1 and award 3 give 50
         // * 2 * 1.3 = 130.
         float totalScore = cellCount * (difficultyMultiplier + 1) * (UnityScript.Lang.UnityBuiltins.parseFloat(awardMultiplier) / 10 + 1);
-        ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = true;
+        ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = true;
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.scoreCount);
 
         for (i = 0; i <= 9; i++)
@@ -112,8 +112,8 @@ public class Score : UnityEngine.MonoBehaviour
             yield return new UnityEngine.WaitForSeconds(0.05f);
         }
 
-        ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = false;
-        ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.Stop();
+        ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.loop = false;
+        ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.Stop();
 
         yield return new UnityEngine.WaitForSeconds(0.4f);
         // The resume button appears only after the total has finished counting.
@@ -128,12 +128,12 @@ public class Score : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual System.Collections.IEnumerator AwardMultiplier(UnityEngine.GameObject @object, int award, UnityEngine.Vector3 pos, int multiplier, string prefix, string suffix)
     {
-        UnityEngine.GameObject multiplierInstance = (UnityEngine.GameObject)(object)UnityEngine.Object.Instantiate((UnityEngine.Object)@object, pos, UnityEngine.Quaternion.identity);
+        UnityEngine.GameObject multiplierInstance = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(@object, pos, UnityEngine.Quaternion.identity);
 
-        ((UnityEngine.Object)multiplierInstance).name = ((UnityEngine.Object)@object).name;
-        multiplierInstance.transform.parent = ((UnityEngine.Component)this).transform;
+        multiplierInstance.name = @object.name;
+        multiplierInstance.transform.parent = this.transform;
 
-        UnityEngine.TextMesh textMesh = (UnityEngine.TextMesh)(object)multiplierInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
+        UnityEngine.TextMesh textMesh = (UnityEngine.TextMesh)multiplierInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
 
         textMesh.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(Boo.Lang.Runtime.RuntimeServices.op_Addition(prefix, multiplier), suffix);
         Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.score);
@@ -151,7 +151,7 @@ public class Score : UnityEngine.MonoBehaviour
             yield return new UnityEngine.WaitForSeconds(0.25f);
         }
 
-        ((UnityEngine.Component)(UnityEngine.AudioSource)(object)((UnityEngine.Component)Sounds.mainSoundEffectAudioSource).GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.Stop();
+        ((UnityEngine.AudioSource)Sounds.mainSoundEffectAudioSource.GetComponentInChildren(typeof(UnityEngine.AudioSource))).audio.Stop();
         yield return new UnityEngine.WaitForSeconds(0.1f);
     }
 
@@ -160,11 +160,11 @@ public class Score : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual System.Collections.IEnumerator XText(string symbol, UnityEngine.Vector3 pos)
     {
-        UnityEngine.GameObject xTextInstance = (UnityEngine.GameObject)(object)UnityEngine.Object.Instantiate((UnityEngine.Object)xText, pos, UnityEngine.Quaternion.identity);
-        ((UnityEngine.Object)xTextInstance).name = ((UnityEngine.Object)cellCountText).name;
-        xTextInstance.transform.parent = ((UnityEngine.Component)this).transform;
+        UnityEngine.GameObject xTextInstance = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(xText, pos, UnityEngine.Quaternion.identity);
+        xTextInstance.name = cellCountText.name;
+        xTextInstance.transform.parent = this.transform;
 
-        UnityEngine.TextMesh xTextChildComponent = (UnityEngine.TextMesh)(object)xTextInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
+        UnityEngine.TextMesh xTextChildComponent = (UnityEngine.TextMesh)xTextInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
         xTextChildComponent.anchor = UnityEngine.TextAnchor.MiddleCenter;
         xTextChildComponent.characterSize = 0.09f;
         xTextChildComponent.text = symbol;
@@ -176,11 +176,11 @@ public class Score : UnityEngine.MonoBehaviour
     public virtual void AddScoreExplanationText(string text, UnityEngine.Vector3 pos, float size)
     {
         // Labels sit 3 units left of the value they describe, at the same height.
-        UnityEngine.GameObject scoreExplanationInstance = (UnityEngine.GameObject)(object)UnityEngine.Object.Instantiate((UnityEngine.Object)scoreExplanation, pos + (UnityEngine.Vector3)new UnityEngine.Vector2(-3, 0), UnityEngine.Quaternion.identity);
-        scoreExplanationInstance.transform.parent = ((UnityEngine.Component)this).transform;
-        ((UnityEngine.Object)scoreExplanationInstance).name = text;
+        UnityEngine.GameObject scoreExplanationInstance = (UnityEngine.GameObject)UnityEngine.Object.Instantiate(scoreExplanation, pos + (UnityEngine.Vector3)new UnityEngine.Vector2(-3, 0), UnityEngine.Quaternion.identity);
+        scoreExplanationInstance.transform.parent = this.transform;
+        scoreExplanationInstance.name = text;
 
-        UnityEngine.TextMesh scoreExplanationInstanceComponent = (UnityEngine.TextMesh)(object)scoreExplanationInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
+        UnityEngine.TextMesh scoreExplanationInstanceComponent = (UnityEngine.TextMesh)scoreExplanationInstance.GetComponentInChildren(typeof(UnityEngine.TextMesh));
         scoreExplanationInstanceComponent.text = text;
         scoreExplanationInstanceComponent.characterSize = size;
     }

@@ -16,7 +16,7 @@ public class JsStatistics : MonoBehaviour
 		// Each level can earn four awards (three wrenches and one expert), so the maximum is
 		// totalLevels * 4. Scaling by 10000, flooring, then dividing by 100 keeps two decimals,
 		// e.g. 37 of 200 gives 18.5.
-		System.Single per = (Mathf.Floor((float)total_awards / ((int)FlowLevels.totalLevels * 4) * 10000) / 100);
+		System.Single completionPercent = (Mathf.Floor((float)total_awards / ((int)FlowLevels.totalLevels * 4) * 10000) / 100);
 		// Each Find path must match the child hierarchy exactly, or the lookup returns null and
 		// the text assignment throws.
 		if ((this.name == "Statistics Menu")) 
@@ -25,7 +25,7 @@ public class JsStatistics : MonoBehaviour
 			((TextMesh)((Component)this.gameObject.transform.Find("timePlayed/timePlayedValue")).gameObject.GetComponent(typeof(TextMesh))).text = (Mathf.Ceil(stats.timePlayed / 60).ToString() + "m") as string ;
 			((TextMesh)((Component)this.gameObject.transform.Find("pipesPlaced/pipesPlacedValue")).gameObject.GetComponent(typeof(TextMesh))).text = stats.pipesPlaced.ToString() ;
 			((TextMesh)((Component)this.gameObject.transform.Find("valvesJoined/valvesJoinedValue")).gameObject.GetComponent(typeof(TextMesh))).text = stats.valvesJoined.ToString() ;
-			((TextMesh)((Component)this.gameObject.transform.Find("totalCompletionPercentage/totalCompletionPercentageValue")).gameObject.GetComponent(typeof(TextMesh))).text = (per.ToString() + "%") as string ;
+			((TextMesh)((Component)this.gameObject.transform.Find("totalCompletionPercentage/totalCompletionPercentageValue")).gameObject.GetComponent(typeof(TextMesh))).text = (completionPercent.ToString() + "%") as string ;
 		}
 		else
 		{

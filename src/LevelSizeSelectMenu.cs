@@ -66,8 +66,8 @@ public class LevelSizeSelectMenu : MonoBehaviour
 
 			// A size is worth five points per level: one completion, three wrenches and one
 			// expert. Flooring after scaling by 1000 keeps one decimal, e.g. 7 of 40 gives 17.5.
-			System.Single per = (Mathf.Floor(( ((float)cData.completed + cData.wrenches + cData.experts) / ( (float)cData.total * 5) )* 100 * 10) / 10);
-			((TextMesh)((Component)currButton.Find("completionText")).GetComponent(typeof(TextMesh))).text = (per + "%") as string ;
+			System.Single completionPercent = (Mathf.Floor(( ((float)cData.completed + cData.wrenches + cData.experts) / ( (float)cData.total * 5) )* 100 * 10) / 10);
+			((TextMesh)((Component)currButton.Find("completionText")).GetComponent(typeof(TextMesh))).text = (completionPercent + "%") as string ;
 			
 			// A green overlay is applied here but never cleared, so it remains on the button after
 			// it has once been set.

@@ -26,7 +26,7 @@ public class LevelSizeSelectMenu : MonoBehaviour
 		jsMenuRef = GameObject.Find("MenuContainer").GetComponent("JsMenu") as JsMenu;
 		
 		//Create a button instance for each available cube size
-		int i = (int) 0;
+		int i = 0;
 		foreach(int cubeSize in FlowLevels.pipes.Keys)
 		{
 			GameObject newButton = (GameObject) GameObject.Instantiate(cubeSizeSelect , Vector3.zero , Quaternion.identity);
@@ -38,11 +38,11 @@ public class LevelSizeSelectMenu : MonoBehaviour
 			newButton.transform.parent = transform;
 			// The variable i counts the buttons in key order, so each next button sits 3.25 units
 			// lower and uses the next text material.
-			newButton.transform.localPosition = new Vector3((float) 0 , 0.75f - (i * 3.25f) , (float) 0);
-			newButton.name = ("cubeSize_" + cubeSize.ToString()) as string;
-			System.String strSize = (cubeSize.ToString() as string);
+			newButton.transform.localPosition = new Vector3(0 , 0.75f - (i * 3.25f) , 0);
+			newButton.name = "cubeSize_" + cubeSize.ToString();
+			System.String strSize = cubeSize.ToString();
 			newButton.renderer.material = GraphicsCollection.instance.GetTextMaterial(i);
-			((TextMesh)newButton.GetComponent(typeof(TextMesh))).text = (strSize + "x" + strSize + "x" + strSize) as string;
+			((TextMesh)newButton.GetComponent(typeof(TextMesh))).text = strSize + "x" + strSize + "x" + strSize;
 			i ++;
 		}
 		
@@ -60,21 +60,21 @@ public class LevelSizeSelectMenu : MonoBehaviour
 
 			//Get the current button
 			Transform currButton = buttonInstances[cubeKey].transform;
-			((TextMesh)((Component)currButton.Find("checkText")).GetComponent(typeof(TextMesh))).text = (cData.completed + "/" + cData.total as string) ;
-			((TextMesh)((Component)currButton.Find("wrenchesText")).GetComponent(typeof(TextMesh))).text = (cData.wrenches + "/" + (cData.total * 3) as string) ;
-			((TextMesh)((Component)currButton.Find("expertsText")).GetComponent(typeof(TextMesh))).text = (cData.experts + "/" + cData.total as string) ;
+			((TextMesh)currButton.Find("checkText").GetComponent(typeof(TextMesh))).text = (cData.completed + "/" + cData.total) ;
+			((TextMesh)currButton.Find("wrenchesText").GetComponent(typeof(TextMesh))).text = (cData.wrenches + "/" + (cData.total * 3)) ;
+			((TextMesh)currButton.Find("expertsText").GetComponent(typeof(TextMesh))).text = (cData.experts + "/" + cData.total) ;
 
 			// A size is worth five points per level: one completion, three wrenches and one
 			// expert. Flooring after scaling by 1000 keeps one decimal, e.g. 7 of 40 gives 17.5.
 			System.Single completionPercent = (Mathf.Floor(( ((float)cData.completed + cData.wrenches + cData.experts) / ( (float)cData.total * 5) )* 100 * 10) / 10);
-			((TextMesh)((Component)currButton.Find("completionText")).GetComponent(typeof(TextMesh))).text = (completionPercent + "%") as string ;
+			((TextMesh)currButton.Find("completionText").GetComponent(typeof(TextMesh))).text = completionPercent + "%" ;
 			
 			// A green overlay is applied here but never cleared, so it remains on the button after
 			// it has once been set.
 			if((cData.experts == cData.total)) 
 			{
 				//Every level of this size has an expert award, give the cube a green overlay
-				((Component)currButton.Find("transparency")).gameObject.renderer.material.color = new Color((float) 0, (float) 1, (float) 0, 0.2f);
+				currButton.Find("transparency").gameObject.renderer.material.color = new Color(0, 1, 0, 0.2f);
 			}
 		}
 	}

@@ -76,16 +76,16 @@ public class PipeNumberSelectMenu : MonoBehaviour
 			UnityRuntimeServices.Update(enumerator, pipeCount);
 			Transform button = buttonInstances[pipeCount].transform;
 			UnityRuntimeServices.Update(enumerator, pipeCount);
-			((TextMesh)((Component)button.Find("difficultyText")).GetComponent(typeof(TextMesh))).text = GameData.GetLevelDifficulty(this.jsMenuRef.levelSizeSelection, pipeCount);
+			((TextMesh)button.Find("difficultyText").GetComponent(typeof(TextMesh))).text = GameData.GetLevelDifficulty(this.jsMenuRef.levelSizeSelection, pipeCount);
 			UnityRuntimeServices.Update(enumerator, pipeCount);
-			((TextMesh)((Component)button.Find("checkText")).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition((object)pipeData.completed, "/"), (object)pipeData.total);
-			((TextMesh)((Component)button.Find("wrenchesText")).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition((object)pipeData.wrenches, "/"), (object)(pipeData.total * 3));
-			((TextMesh)((Component)button.Find("expertsText")).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition((object)pipeData.experts, "/"), (object)pipeData.total);
+			((TextMesh)button.Find("checkText").GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(pipeData.completed, "/"), pipeData.total);
+			((TextMesh)button.Find("wrenchesText").GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(pipeData.wrenches, "/"), pipeData.total * 3);
+			((TextMesh)button.Find("expertsText").GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(pipeData.experts, "/"), pipeData.total);
 			float completionPercent = UnityBuiltins.parseFloat(Mathf.Floor(UnityBuiltins.parseFloat(pipeData.completed + pipeData.wrenches + pipeData.experts) / UnityBuiltins.parseFloat(pipeData.total * 5) * 100f * 10f)) / 10f;
-			((TextMesh)((Component)button.Find("completionText")).GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition((object)completionPercent, "%");
+			((TextMesh)button.Find("completionText").GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(completionPercent, "%");
 			if (pipeData.experts == pipeData.total)
 			{
-				((Component)button.Find("transparency")).gameObject.renderer.material.color = new Color(0f, 1f, 0f, 0.2f);
+				button.Find("transparency").gameObject.renderer.material.color = new Color(0f, 1f, 0f, 0.2f);
 			}
 		}
 	}
@@ -96,13 +96,13 @@ public class PipeNumberSelectMenu : MonoBehaviour
 		Vector3 result;
 		if (this.column < 3)
 		{
-			result = new Vector3((float)this.column * 3.75f - 5.35f, this.rowY, 0f);
+			result = new Vector3(this.column * 3.75f - 5.35f, this.rowY, 0f);
 		}
 		else
 		{
 			this.column = 0;
 			this.rowY -= 2.85f;
-			result = new Vector3((float)this.column * 3.75f - 5.35f, this.rowY, 0f);
+			result = new Vector3(this.column * 3.75f - 5.35f, this.rowY, 0f);
 		}
 		return result;
 	}

@@ -31,15 +31,15 @@ public class JsLevelSelect : MonoBehaviour
 
 	private GameObject levelGridBackgroundBorderInstance;
 
-	private GameObject levelGridExpertInstance;
+	private GameObject levelGridStarInstance;
 
 	private int levelSizeSelection;
 
 	private int levelPipeSelection;
 
-	private int j;
+	private int column;
 
-	private int k = 2;
+	private int rowY = 2;
 
 	public virtual void OnEnable()
 	{
@@ -69,22 +69,22 @@ public class JsLevelSelect : MonoBehaviour
 
 	public virtual void createLevelGrid(GameObject obj, int numOfLevels, int firstLevelOnPage, int lvlSizeSelected, int lvlPipeSelected)
 	{
-		int num = firstLevelOnPage;
-		while (num < numOfLevels)
+		int levelIndex = firstLevelOnPage;
+		while (levelIndex < numOfLevels)
 		{
-			// Level data is 1-based while num is 0-based.
-			LevelData levelData = GameData.GetLevelData(lvlSizeSelected, lvlPipeSelected, num + 1);
+			// Level data is 1-based while levelIndex is 0-based.
+			LevelData levelData = GameData.GetLevelData(lvlSizeSelected, lvlPipeSelected, levelIndex + 1);
 			int reward = levelData.reward;
 			// The first position call per button moves to the next row when needed; later calls
 			// for the same button reuse that row.
-			levelGridInstance = (GameObject)(UnityEngine.Object)Instantiate(obj, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num), Quaternion.identity);
+			levelGridInstance = (GameObject)(UnityEngine.Object)Instantiate(obj, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex), Quaternion.identity);
 			// The small z offsets keep background and border behind the label.
-			levelGridBackgroundInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackground, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0f, 0f, 0.1f), Quaternion.Euler(180f, 0f, 0f));
+			levelGridBackgroundInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackground, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0f, 0.1f), Quaternion.Euler(180f, 0f, 0f));
 			levelGridInstance.transform.parent = ((Component)this).transform;
 			levelGridBackgroundInstance.transform.parent = levelGridInstance.transform;
-			((TextMesh)levelGridInstance.GetComponent(typeof(TextMesh))).text = (num + 1).ToString();
-			levelGridInstance.name = RuntimeServices.op_Addition(RuntimeServices.op_Addition(lvlSizeSelected, "_"), num + 1);
-			levelGridBackgroundBorderInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackgroundBorder, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0f, 0f, 0.12f), Quaternion.Euler(-90f, 0f, 0f));
+			((TextMesh)levelGridInstance.GetComponent(typeof(TextMesh))).text = (levelIndex + 1).ToString();
+			levelGridInstance.name = RuntimeServices.op_Addition(RuntimeServices.op_Addition(lvlSizeSelected, "_"), levelIndex + 1);
+			levelGridBackgroundBorderInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackgroundBorder, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0f, 0.12f), Quaternion.Euler(-90f, 0f, 0f));
 			levelGridBackgroundBorderInstance.transform.parent = levelGridInstance.transform;
 			levelGridBackgroundInstance.renderer.material.shader = Shader.Find("Transparent/Cutout/Soft Edge Unlit");
 			levelGridBackgroundInstance.renderer.material.SetFloat("_Cutoff", 1f);
@@ -102,30 +102,30 @@ public class JsLevelSelect : MonoBehaviour
 			// Each star threshold is cumulative, so reward 3 places three stars, spaced 0.5 apart.
 			if (reward >= 1)
 			{
-				levelGridExpertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(-0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
-				levelGridExpertInstance.transform.parent = levelGridInstance.transform;
-				levelGridExpertInstance.transform.localScale = scale;
+				levelGridStarInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(-0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridStarInstance.transform.parent = levelGridInstance.transform;
+				levelGridStarInstance.transform.localScale = scale;
 			}
 			if (reward >= 2)
 			{
-				levelGridExpertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
-				levelGridExpertInstance.transform.parent = levelGridInstance.transform;
-				levelGridExpertInstance.transform.localScale = scale;
+				levelGridStarInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridStarInstance.transform.parent = levelGridInstance.transform;
+				levelGridStarInstance.transform.localScale = scale;
 			}
 			if (reward >= 3)
 			{
-				levelGridExpertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
-				levelGridExpertInstance.transform.parent = levelGridInstance.transform;
-				levelGridExpertInstance.transform.localScale = scale;
+				levelGridStarInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridStarInstance.transform.parent = levelGridInstance.transform;
+				levelGridStarInstance.transform.localScale = scale;
 			}
 			if (reward == 4)
 			{
-				GameObject gameObject = (GameObject)(UnityEngine.Object)Instantiate(levelGridExpert, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, num) + new Vector3(0.61f, -0.59f, -0.15f), Quaternion.Euler(0f, 0f, -70f));
-				gameObject.transform.parent = levelGridInstance.transform;
-				gameObject.transform.localScale = new Vector3(0.4f, 0.4f, 0.4f);
+				GameObject expertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridExpert, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0.61f, -0.59f, -0.15f), Quaternion.Euler(0f, 0f, -70f));
+				expertInstance.transform.parent = levelGridInstance.transform;
+				expertInstance.transform.localScale = new Vector3(0.4f, 0.4f, 0.4f);
 			}
-			j++;
-			num++;
+			column++;
+			levelIndex++;
 		}
 	}
 
@@ -151,17 +151,17 @@ public class JsLevelSelect : MonoBehaviour
 				UnityEngine.Object.Destroy(((Component)(Transform)array[i]).gameObject);
 			}
 		}
-		// Resetting j and k restores the top-left starting slot for the next grid.
-		j = 0;
-		k = 2;
+		// Resetting column and rowY restores the top-left starting slot for the next grid.
+		column = 0;
+		rowY = 2;
 	}
 
 	public virtual Vector3 LevelSelectButtonsPosition(GameObject @object, int number)
 	{
 		Bounds bounds = @object.renderer.bounds;
-		// Every call advances the layout: when j reaches 5 the column resets to 0 and k drops by
-		// 2, so it must run once per button, before j is incremented.
-		Vector3 result = (j < 5) ? new Vector3((float)j * 2f - bounds.size.x * 2f, k, 0f) : new Vector3((float)(j = 0) * 2f - bounds.size.x * 2f, k -= 2, 0f);
+		// Every call advances the layout: when column reaches 5 the column resets to 0 and rowY drops by
+		// 2, so it must run once per button, before column is incremented.
+		Vector3 result = (column < 5) ? new Vector3((float)column * 2f - bounds.size.x * 2f, rowY, 0f) : new Vector3((float)(column = 0) * 2f - bounds.size.x * 2f, rowY -= 2, 0f);
 		return result;
 	}
 

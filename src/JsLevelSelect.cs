@@ -48,7 +48,7 @@ public class JsLevelSelect : MonoBehaviour
 		// draw.
 		if (RuntimeServices.EqualityOperator(initiated, obj))
 		{
-			Refresh(((Component)this).gameObject.name);
+			Refresh(this.gameObject.name);
 		}
 	}
 
@@ -77,14 +77,14 @@ public class JsLevelSelect : MonoBehaviour
 			int reward = levelData.reward;
 			// The first position call per button moves to the next row when needed; later calls
 			// for the same button reuse that row.
-			levelGridInstance = (GameObject)(UnityEngine.Object)Instantiate(obj, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex), Quaternion.identity);
+			levelGridInstance = (GameObject)Instantiate(obj, this.transform.position + LevelSelectButtonsPosition(obj, levelIndex), Quaternion.identity);
 			// The small z offsets keep background and border behind the label.
-			levelGridBackgroundInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackground, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0f, 0.1f), Quaternion.Euler(180f, 0f, 0f));
-			levelGridInstance.transform.parent = ((Component)this).transform;
+			levelGridBackgroundInstance = (GameObject)Instantiate(levelGridBackground, this.transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0f, 0.1f), Quaternion.Euler(180f, 0f, 0f));
+			levelGridInstance.transform.parent = this.transform;
 			levelGridBackgroundInstance.transform.parent = levelGridInstance.transform;
 			((TextMesh)levelGridInstance.GetComponent(typeof(TextMesh))).text = (levelIndex + 1).ToString();
 			levelGridInstance.name = RuntimeServices.op_Addition(RuntimeServices.op_Addition(lvlSizeSelected, "_"), levelIndex + 1);
-			levelGridBackgroundBorderInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridBackgroundBorder, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0f, 0.12f), Quaternion.Euler(-90f, 0f, 0f));
+			levelGridBackgroundBorderInstance = (GameObject)Instantiate(levelGridBackgroundBorder, this.transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0f, 0.12f), Quaternion.Euler(-90f, 0f, 0f));
 			levelGridBackgroundBorderInstance.transform.parent = levelGridInstance.transform;
 			levelGridBackgroundInstance.renderer.material.shader = Shader.Find("Transparent/Cutout/Soft Edge Unlit");
 			levelGridBackgroundInstance.renderer.material.SetFloat("_Cutoff", 1f);
@@ -102,25 +102,25 @@ public class JsLevelSelect : MonoBehaviour
 			// Each star threshold is cumulative, so reward 3 places three stars, spaced 0.5 apart.
 			if (reward >= 1)
 			{
-				levelGridStarInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(-0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridStarInstance = (GameObject)Instantiate(levelGridStar, this.transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(-0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
 				levelGridStarInstance.transform.parent = levelGridInstance.transform;
 				levelGridStarInstance.transform.localScale = scale;
 			}
 			if (reward >= 2)
 			{
-				levelGridStarInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridStarInstance = (GameObject)Instantiate(levelGridStar, this.transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
 				levelGridStarInstance.transform.parent = levelGridInstance.transform;
 				levelGridStarInstance.transform.localScale = scale;
 			}
 			if (reward >= 3)
 			{
-				levelGridStarInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridStar, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
+				levelGridStarInstance = (GameObject)Instantiate(levelGridStar, this.transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0.5f, 0.7f, -0.15f), Quaternion.Euler(180f, 0f, 0f));
 				levelGridStarInstance.transform.parent = levelGridInstance.transform;
 				levelGridStarInstance.transform.localScale = scale;
 			}
 			if (reward == 4)
 			{
-				GameObject expertInstance = (GameObject)(UnityEngine.Object)Instantiate(levelGridExpert, ((Component)this).transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0.61f, -0.59f, -0.15f), Quaternion.Euler(0f, 0f, -70f));
+				GameObject expertInstance = (GameObject)Instantiate(levelGridExpert, this.transform.position + LevelSelectButtonsPosition(obj, levelIndex) + new Vector3(0.61f, -0.59f, -0.15f), Quaternion.Euler(0f, 0f, -70f));
 				expertInstance.transform.parent = levelGridInstance.transform;
 				expertInstance.transform.localScale = new Vector3(0.4f, 0.4f, 0.4f);
 			}
@@ -142,13 +142,13 @@ public class JsLevelSelect : MonoBehaviour
 		Component[] componentsInChildren = GameObject.Find(targetLocation).GetComponentsInChildren(typeof(Transform));
 		int i = 0;
 		Component[] array = componentsInChildren;
-		for (int length = ((Array)array).Length; i < length; i++)
+		for (int length = array.Length; i < length; i++)
 		{
 			// Every child transform except the named root is destroyed, so all buttons and their
 			// decorations go.
-			if (RuntimeServices.EqualityOperator(((UnityEngine.Object)(Transform)array[i]).name, targetLocation) != true)
+			if (RuntimeServices.EqualityOperator(((Transform)array[i]).name, targetLocation) != true)
 			{
-				UnityEngine.Object.Destroy(((Component)(Transform)array[i]).gameObject);
+				UnityEngine.Object.Destroy(((Transform)array[i]).gameObject);
 			}
 		}
 		// Resetting column and rowY restores the top-left starting slot for the next grid.
@@ -161,7 +161,7 @@ public class JsLevelSelect : MonoBehaviour
 		Bounds bounds = @object.renderer.bounds;
 		// Every call advances the layout: when column reaches 5 the column resets to 0 and rowY drops by
 		// 2, so it must run once per button, before column is incremented.
-		Vector3 result = (column < 5) ? new Vector3((float)column * 2f - bounds.size.x * 2f, rowY, 0f) : new Vector3((float)(column = 0) * 2f - bounds.size.x * 2f, rowY -= 2, 0f);
+		Vector3 result = (column < 5) ? new Vector3(column * 2f - bounds.size.x * 2f, rowY, 0f) : new Vector3((column = 0) * 2f - bounds.size.x * 2f, rowY -= 2, 0f);
 		return result;
 	}
 

@@ -43,10 +43,9 @@ public class JsLevelSelect : MonoBehaviour
 
 	public virtual void OnEnable()
 	{
-		object obj = true;
 		// Only an initialised picker rebuilds on enable; before Init there is no selection to
 		// draw.
-		if (RuntimeServices.EqualityOperator(initiated, obj))
+		if (initiated)
 		{
 			Refresh(this.gameObject.name);
 		}
@@ -131,8 +130,7 @@ public class JsLevelSelect : MonoBehaviour
 
 	public virtual void Refresh(string targetLocation)
 	{
-		JsLevelSelect jsLevelSelect = this;
-		jsLevelSelect.DestroyButtons(targetLocation);
+		DestroyButtons(targetLocation);
 		// Reuses the page bounds and selections saved by Init rather than rereading the menu.
 		createLevelGrid(levelGrid, numOfLevels, firstLevelOnPage, levelSizeSelection, levelPipeSelection);
 	}
@@ -141,14 +139,13 @@ public class JsLevelSelect : MonoBehaviour
 	{
 		Component[] componentsInChildren = GameObject.Find(targetLocation).GetComponentsInChildren(typeof(Transform));
 		int i = 0;
-		Component[] array = componentsInChildren;
-		for (int length = array.Length; i < length; i++)
+		for (int length = componentsInChildren.Length; i < length; i++)
 		{
 			// Every child transform except the named root is destroyed, so all buttons and their
 			// decorations go.
-			if (RuntimeServices.EqualityOperator(((Transform)array[i]).name, targetLocation) != true)
+			if (RuntimeServices.EqualityOperator(((Transform)componentsInChildren[i]).name, targetLocation) != true)
 			{
-				UnityEngine.Object.Destroy(((Transform)array[i]).gameObject);
+				UnityEngine.Object.Destroy(((Transform)componentsInChildren[i]).gameObject);
 			}
 		}
 		// Resetting column and rowY restores the top-left starting slot for the next grid.
@@ -161,8 +158,7 @@ public class JsLevelSelect : MonoBehaviour
 		Bounds bounds = @object.renderer.bounds;
 		// Every call advances the layout: when column reaches 5 the column resets to 0 and rowY drops by
 		// 2, so it must run once per button, before column is incremented.
-		Vector3 result = (column < 5) ? new Vector3(column * 2f - bounds.size.x * 2f, rowY, 0f) : new Vector3((column = 0) * 2f - bounds.size.x * 2f, rowY -= 2, 0f);
-		return result;
+		return (column < 5) ? new Vector3(column * 2f - bounds.size.x * 2f, rowY, 0f) : new Vector3((column = 0) * 2f - bounds.size.x * 2f, rowY -= 2, 0f);
 	}
 
 	public virtual void Main()

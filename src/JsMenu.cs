@@ -37,7 +37,7 @@ public class JsMenu : MonoBehaviour
 	private GameObject lastMemberObject;
 	private GameObject backArrowNav;
 	private GameObject nextPageIndicatorInstance;
-	private GameObject @object;
+	private GameObject pressedObject;
 	private bool isPressed;
 	private Array menuHistory = new Array();
 	private Array menuPageHistory = new Array();
@@ -54,7 +54,7 @@ public class JsMenu : MonoBehaviour
 	private bool goBackIndicatorFromPage;
 	public int levelSizeSelection;
 	public int levelPipeSelection;
-	private GameObject dontAddMenuToHistory;
+	private GameObject signInLoadingMenu;
 	public GameObject googlePlayButtonInstance;
 	public Vector3 googlePlayButtonPosition;
 	public Vector3 googlePlayButtonHiddenPosition;
@@ -254,7 +254,7 @@ public class JsMenu : MonoBehaviour
 				// if touch started in nextPageIndicator
 				// Right Detection (GoNext)
 				GameObject nextMenu;
-				GameObject currentShopItemMenu;
+				GameObject levelPage;
 				// A forward swipe needs the press and the current pointer both inside the camera
 				// rect, a recorded start (x not 0), a leftward drag of more than a sixth of the
 				// screen width, and a page after the current one. On a 1200-pixel-wide screen the
@@ -272,11 +272,11 @@ public class JsMenu : MonoBehaviour
 					}
 					else 
 					{
-						currentShopItemMenu = createMenu(nextMenu, nextPage.length);
+						levelPage = createMenu(nextMenu, nextPage.length);
 						// The page number is appended to the name, so the second level page of
 						// "LevelSelect Menu" becomes "LevelSelect Menu_1".
-						currentShopItemMenu.name = RuntimeServices.op_Addition(RuntimeServices.op_Addition(currentShopItemMenu.name, "_"), (currentPage + 1));
-						((JsLevelSelect)currentShopItemMenu.GetComponent(typeof(JsLevelSelect))).Init(currentPage + 1);
+						levelPage.name = RuntimeServices.op_Addition(RuntimeServices.op_Addition(levelPage.name, "_"), (currentPage + 1));
+						((JsLevelSelect)levelPage.GetComponent(typeof(JsLevelSelect))).Init(currentPage + 1);
 					}
 					swipeStartingPoint.x = 0;
 				}
@@ -342,14 +342,14 @@ public class JsMenu : MonoBehaviour
 				initializeMenu();
 				// The sign-in loading screen must not remain in history. Any history entry that
 				// matches it is destroyed and removed.
-				if ((dontAddMenuToHistory != null))
+				if ((signInLoadingMenu != null))
 				{
 					i = 0;
 					while (i < menuHistory.length)
 					{
-						if (RuntimeServices.EqualityOperator(menuHistory[i], dontAddMenuToHistory))
+						if (RuntimeServices.EqualityOperator(menuHistory[i], signInLoadingMenu))
 						{
-							Object.Destroy(dontAddMenuToHistory);
+							Object.Destroy(signInLoadingMenu);
 							menuHistory.RemoveAt(i);
 						}
 						i++;
@@ -396,8 +396,8 @@ public class JsMenu : MonoBehaviour
 		//touch
 		if (Input.GetMouseButtonDown(0))
 		{
-			@object = GetHitObject();
-			if ((@object != null))
+			pressedObject = GetHitObject();
+			if ((pressedObject != null))
 			{
 				isPressed = true;
 			}
@@ -407,14 +407,14 @@ public class JsMenu : MonoBehaviour
 		if (Input.GetMouseButtonUp(0) && isPressed)
 		{
 			isPressed = false;
-			GameObject objectUnhold = GetHitObject();
-			if ((objectUnhold == @object))
+			GameObject releasedObject = GetHitObject();
+			if ((releasedObject == pressedObject))
 			{
 				// Objects tagged noParticles get neither particles nor a click sound.
-				if (@object.tag != "noParticles")
+				if (pressedObject.tag != "noParticles")
 				{
-					Particles.EmitButtonParticles(@object);
-					if ((@object.name == "backArrow"))
+					Particles.EmitButtonParticles(pressedObject);
+					if ((pressedObject.name == "backArrow"))
 					{
 						Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.interfaceBackward);
 					}
@@ -423,173 +423,173 @@ public class JsMenu : MonoBehaviour
 						Sounds.instance.Play(Sounds.mainSoundEffectAudioSource, Sounds.instance.interfaceForward);
 					}
 				}
-				if ((@object.name == "button_start"))
+				if ((pressedObject.name == "button_start"))
 				{
 					createMenu(levelSizeSelectMenu[0], Extensions.get_length(levelSizeSelectMenu));
 				}
 				else 
 				{
-					if (@object.tag == "levelSelectNumber")
+					if (pressedObject.tag == "levelSelectNumber")
 					{
 						JsBoot.menuContainerInstance.SetActive(false);
 						LoadingScreen.Show();
 						// Level buttons are named "<size>_<level>". Both parts must parse as
 						// integers, or int.Parse throws.
-						Array splittedName = @object.name.Split(new []{char.Parse("_")});
+						Array splittedName = pressedObject.name.Split(new []{char.Parse("_")});
 						FlowLevels.LoadLevel(int.Parse((string)splittedName[0]), levelPipeSelection, int.Parse((string)splittedName[1]));
 					}
 					else 
 					{
-						if ((@object.name == "button_statistics"))
+						if ((pressedObject.name == "button_statistics"))
 						{
 							createMenu(statisticsMenu[0], Extensions.get_length(statisticsMenu));
 						}
 						else 
 						{
-							if ((@object.name == "button_settings"))
+							if ((pressedObject.name == "button_settings"))
 							{
 								createMenu(settingsMenu[0], Extensions.get_length(settingsMenu));
 							}
 							else 
 							{
-								if ((@object.name == "button_gameplay"))
+								if ((pressedObject.name == "button_gameplay"))
 								{
 									createMenu(gameplaySettingsMenu[0], Extensions.get_length(gameplaySettingsMenu));
 								}
 								else 
 								{
-									if ((@object.name == "button_graphics"))
+									if ((pressedObject.name == "button_graphics"))
 									{
 										createMenu(graphicsSettingsMenu[0], Extensions.get_length(graphicsSettingsMenu));
 									}
 									else 
 									{
-										if ((@object.name == "button_audio"))
+										if ((pressedObject.name == "button_audio"))
 										{
 											createMenu(audioSettingsMenu[0], Extensions.get_length(audioSettingsMenu));
 										}
 										else 
 										{
-											if ((@object.name == "button_plus"))
+											if ((pressedObject.name == "button_plus"))
 											{
 												EventStates.buttonPlusPressed = true;
 											}
 											else 
 											{
-												if ((@object.name == "button_minus"))
+												if ((pressedObject.name == "button_minus"))
 												{
 													EventStates.buttonMinusPressed = true;
 												}
 												else 
 												{
-													if ((@object.name == "button_musicPlus"))
+													if ((pressedObject.name == "button_musicPlus"))
 													{
 														EventStates.volumeButtonPlusPressed = true;
 													}
 													else 
 													{
-														if ((@object.name == "button_musicMinus"))
+														if ((pressedObject.name == "button_musicMinus"))
 														{
 															EventStates.volumeButtonMinusPressed = true;
 														}
 														else 
 														{
-															if ((@object.name == "button_antialiasing"))
+															if ((pressedObject.name == "button_antialiasing"))
 															{
 																EventStates.aaTogglePressed = true;
 															}
 															else 
 															{
-																if ((@object.name == "button_pipeType"))
+																if ((pressedObject.name == "button_pipeType"))
 																{
 																	EventStates.pipeTypeSettingPressed = true;
 																}
 																else 
 																{
-																	if ((@object.name == "button_pipeQuality"))
+																	if ((pressedObject.name == "button_pipeQuality"))
 																	{
 																		EventStates.pipeQualitySettingPressed = true;
 																	}
 																	else 
 																	{
-																		if ((@object.name == "button_steam"))
+																		if ((pressedObject.name == "button_steam"))
 																		{
 																			EventStates.steamToggleSettingPressed = true;
 																		}
 																		else 
 																		{
-																			if ((@object.name == "button_shaderQuality"))
+																			if ((pressedObject.name == "button_shaderQuality"))
 																			{
 																				EventStates.shaderLevelSettingPressed = true;
 																			}
 																			else 
 																			{
-																				if ((@object.name == "buttonDrawingLock"))
+																				if ((pressedObject.name == "buttonDrawingLock"))
 																				{
 																					EventStates.buttonDrawingLockPressed = true;
 																				}
 																				else 
 																				{
-																					if ((@object.name == "buttonUnbreakablePipes"))
+																					if ((pressedObject.name == "buttonUnbreakablePipes"))
 																					{
 																						EventStates.buttonUnbreakablePipesPressed = true;
 																					}
 																					else 
 																					{
-																						if ((@object.name == "button_help"))
+																						if ((pressedObject.name == "button_help"))
 																						{
 																							createMenu(helpMenu[0], Extensions.get_length(helpMenu));
 																						}
 																						else 
 																						{
-																							if ((@object.name == "button_about"))
+																							if ((pressedObject.name == "button_about"))
 																							{
 																								createMenu(aboutMenu[0], Extensions.get_length(aboutMenu));
 																								((TextMesh)GameObject.Find("Version").GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition("v", SystemInf.VERSION.ToString());
 																							}
 																							else 
 																							{
-																								if ((@object.name == "buttonClaim"))
+																								if ((pressedObject.name == "buttonClaim"))
 																								{
 																									animations.scalePressed = 3;
 																								}
 																								else 
 																								{
-																									if (@object.tag == "buttonPopUp")
+																									if (pressedObject.tag == "buttonPopUp")
 																									{
-																										if (@object.name == PopUpManager.BUTTON_YES || @object.name == PopUpManager.BUTTON_NO)
+																										if (pressedObject.name == PopUpManager.BUTTON_YES || pressedObject.name == PopUpManager.BUTTON_NO)
 																										{
-																											PopUpManager.ButtonPressed(@object.name);
+																											PopUpManager.ButtonPressed(pressedObject.name);
 																										}
 																										else 
 																										{
 																											// Other pop-up buttons close the pop-up by
 																											// destroying the parent object of the button.
-																											Object.Destroy(@object.transform.parent.gameObject);
+																											Object.Destroy(pressedObject.transform.parent.gameObject);
 																										}
 																									}
 																									else 
 																									{
-																										if ((@object.name == "button_sign_out"))
+																										if ((pressedObject.name == "button_sign_out"))
 																										{
 																											SocialWrapper.SignOut();
 																											goBack();
 																										}
 																										else 
 																										{
-																											if ((@object.name == "button_achievements"))
+																											if ((pressedObject.name == "button_achievements"))
 																											{
 																												SocialWrapper.ShowAchievementsUI();
 																											}
 																											else 
 																											{
-																												if ((@object.name == "button_leaderboards"))
+																												if ((pressedObject.name == "button_leaderboards"))
 																												{
 																													SocialWrapper.ShowLeaderboardUI();
 																												}
 																												else 
 																												{
-																													if ((@object.name == googlePlay.name))
+																													if ((pressedObject.name == googlePlay.name))
 																													{
 																														if (SocialWrapper.isAuthenticated())
 																														{
@@ -600,13 +600,13 @@ public class JsMenu : MonoBehaviour
 																															// The loading screen is remembered, so Update can
 																															// remove it from history once the slide ends and it
 																															// does not come back on goBack.
-																															dontAddMenuToHistory = createMenu(googlePlayLoading[0], Extensions.get_length(googlePlayLoading));
+																															signInLoadingMenu = createMenu(googlePlayLoading[0], Extensions.get_length(googlePlayLoading));
 																															SocialWrapper.Authenticate(new Action<bool>(SignedInCallback));
 																														}
 																													}
 																													else 
 																													{
-																														if ((@object.name == "backArrow"))
+																														if ((pressedObject.name == "backArrow"))
 																														{
 																															// An open tooltip is closed first. The back arrow
 																															// then does not navigate on this tap.
@@ -645,7 +645,7 @@ public class JsMenu : MonoBehaviour
 																														}
 																														else 
 																														{
-																															if ((@object == GameObject.Find("button_exit")))
+																															if ((pressedObject == GameObject.Find("button_exit")))
 																															{
 																																if (!EventStates.isMoving)
 																																{
@@ -662,7 +662,7 @@ public class JsMenu : MonoBehaviour
 																																{
 																																	for (i = 0; i < Extensions.get_length(currentTargetMenu.options); i++)
 																																	{
-																																		if (@object.name == currentTargetMenu.options[i])
+																																		if (pressedObject.name == currentTargetMenu.options[i])
 																																		{
 																																			if (currentTargetMenu.targets[i].tag == "awardsHelp")
 																																			{
@@ -681,7 +681,7 @@ public class JsMenu : MonoBehaviour
 																																	// Buttons without a Menu component encode their
 																																	// meaning in the name, as "<kind>_<value>". For
 																																	// example, "pipeCount_5" selects 5 pipes.
-																																	string[] buttonNamePieces = @object.name.Split(new []{char.Parse("_")});
+																																	string[] buttonNamePieces = pressedObject.name.Split(new []{char.Parse("_")});
 																																	if (buttonNamePieces[0] == "pipeCount")
 																																	{
 																																		levelPipeSelection = UnityBuiltins.parseInt(buttonNamePieces[1]);
@@ -692,11 +692,11 @@ public class JsMenu : MonoBehaviour
 																																		((JsLevelSelect)nextLevelPage.GetComponent(typeof(JsLevelSelect))).Init(0);
 																																		nextLevelPage.name = RuntimeServices.op_Addition(nextLevelPage.name, "_0");
 																																		currentLevelGUIText.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(levelSizeSelection, "-"), levelPipeSelection);
-																																		int levelCount = (int)Mathf.Ceil(UnityBuiltins.parseFloat(FlowLevels.GetLevelCount(levelSizeSelection, levelPipeSelection)) / 25);
+																																		int pageCount = (int)Mathf.Ceil(UnityBuiltins.parseFloat(FlowLevels.GetLevelCount(levelSizeSelection, levelPipeSelection)) / 25);
 																																		// The page count is worked out the same way as in
 																																		// Update (25 levels per page), and the indicator
 																																		// starts on the first page.
-																																		CreateNextPageIndicator(levelCount, 0);
+																																		CreateNextPageIndicator(pageCount, 0);
 																																	}
 																																	else 
 																																	{
@@ -929,7 +929,7 @@ public class JsMenu : MonoBehaviour
 	
 	public virtual void ShowPopups()
 	{
-		int i;
+		int threshold;
 		// A pop-up appears when the bronze-reward count has passed a threshold since the last
 		// check. For example, the count went from 20 to 35, which passes 30. Saving the count then
 		// stops the same threshold from firing again.
@@ -940,10 +940,10 @@ public class JsMenu : MonoBehaviour
 		var enumerator = gpgPopUpPoints.GetEnumerator();
 		while(enumerator.MoveNext())
 		{
-			i = (int)enumerator.Current;
+			threshold = (int)enumerator.Current;
 			// The sign-in prompt is skipped when auto sign-in is already enabled. At most one
 			// threshold triggers per list.
-			if (!SocialWrapper.AutoSignInEnabled() && solvedLevelsBeforeLaunch < i && bronzeRewards > i)
+			if (!SocialWrapper.AutoSignInEnabled() && solvedLevelsBeforeLaunch < threshold && bronzeRewards > threshold)
 			{
 				PopUpManager.Show("PopupGPGSignIn", new CallbackAction(GPGSignInPopupCallback));
 				PlayerPrefs.SetInt("SolvedLevelsBeforeLaunch", bronzeRewards);
@@ -953,8 +953,8 @@ public class JsMenu : MonoBehaviour
 		var enumerator1 = rateGamePUPoints.GetEnumerator();
 		while(enumerator1.MoveNext())
 		{
-			i = (int)enumerator1.Current;
-			if (solvedLevelsBeforeLaunch < i && bronzeRewards > i)
+			threshold = (int)enumerator1.Current;
+			if (solvedLevelsBeforeLaunch < threshold && bronzeRewards > threshold)
 			{
 				PopUpManager.Show("PopupRateGame", new CallbackAction(RateGamePopupCallback));
 				PlayerPrefs.SetInt("SolvedLevelsBeforeLaunch", bronzeRewards);

@@ -103,8 +103,7 @@ public class JsMenu : MonoBehaviour
 		if (!EventStates.isMoving)
 		{
 			EventStates.isMoving = true;
-			Quaternion rotation = Quaternion.identity;
-			movingInTarget = (GameObject)Object.Instantiate(obj, ScreenProps.menuLeftHidePosition, rotation);
+			movingInTarget = (GameObject)Object.Instantiate(obj, ScreenProps.menuLeftHidePosition, Quaternion.identity);
 			movingInTarget.name = obj.name;
 			movingInTarget.transform.parent = transform;
 			movingDirection = -1;
@@ -163,9 +162,7 @@ public class JsMenu : MonoBehaviour
 				int pageCount = menuPageHistory.length;
 				for (int i = 0; i < pageCount; i++)
 				{
-					GameObject objToDestroy = null;
-					objToDestroy = menuPageHistory.pop() as GameObject;
-					Object.Destroy(objToDestroy);
+					Object.Destroy(menuPageHistory.pop() as GameObject);
 				}
 			}
 		}
@@ -702,8 +699,7 @@ public class JsMenu : MonoBehaviour
 																																	{
 																																		if (buttonNamePieces[0] == "cubeSize")
 																																		{
-																																			int cubeSizeSelection = UnityBuiltins.parseInt(buttonNamePieces[1]);
-																																			levelSizeSelection = cubeSizeSelection;
+																																			levelSizeSelection = UnityBuiltins.parseInt(buttonNamePieces[1]);
 																																			createMenu(pipeNumberSelectMenu[0], Extensions.get_length(pipeNumberSelectMenu));
 																																			currentLevelGUIText.text = levelSizeSelection.ToString();
 																																		}

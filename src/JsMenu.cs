@@ -41,7 +41,7 @@ public class JsMenu : MonoBehaviour
 	private bool isPressed;
 	private Array menuHistory = new Array();
 	private Array menuPageHistory = new Array();
-	private float TRANSITION_TIME = (float)0.3;
+	private float TRANSITION_TIME = 0.3f;
 	private float transitionStartTime;
 	private int movingDirection;
 	private GameObject movingInTarget;
@@ -49,7 +49,7 @@ public class JsMenu : MonoBehaviour
 	private GameObject currentLevelGUIInstance;
 	private TextMesh currentLevelGUIText;
 	public GameObject currentTarget;
-	private Vector3 swipeStartingPoint = new Vector3((float)0, (float)0, (float)0);
+	private Vector3 swipeStartingPoint = new Vector3(0, 0, 0);
 	public int currentMenuPage;
 	private bool goBackIndicatorFromPage;
 	public int levelSizeSelection;
@@ -64,14 +64,14 @@ public class JsMenu : MonoBehaviour
 		animations = new Animations();
 		menuHistory = new Array();
 		menuPageHistory = new Array();
-		TRANSITION_TIME = (float)0.3;
-		swipeStartingPoint = new Vector3((float)0, (float)0, (float)0);
+		TRANSITION_TIME = 0.3f;
+		swipeStartingPoint = new Vector3(0, 0, 0);
 	}
 	
 	public virtual void Start()
 	{
-		backArrowNav = (GameObject)Object.Instantiate(backArrow, new Vector3((float)0, (float)0, (float)0), Quaternion.identity);
-		ScreenLayoutManager.AddElement(backArrowNav, ScreenLayoutManager.BL, new Vector2((float)-1.05, (float)-1), 0);
+		backArrowNav = (GameObject)Object.Instantiate(backArrow, new Vector3(0, 0, 0), Quaternion.identity);
+		ScreenLayoutManager.AddElement(backArrowNav, ScreenLayoutManager.BL, new Vector2(-1.05f, -1), 0);
 		backArrowNav.name = backArrow.name;
 		backArrowNav.transform.parent = transform;
 		backArrowNav.active = false;
@@ -82,7 +82,7 @@ public class JsMenu : MonoBehaviour
 			SocialWrapper.Authenticate(new Action<bool>(SignedInCallback));
 		}
 		currentLevelGUIInstance = (GameObject)Object.Instantiate(currentLevelGUI, Vector2.zero, Quaternion.identity);
-		ScreenLayoutManager.AddElement(currentLevelGUIInstance, ScreenLayoutManager.TL, new Vector2((float)0.05, (float)-0.7), -10);
+		ScreenLayoutManager.AddElement(currentLevelGUIInstance, ScreenLayoutManager.TL, new Vector2(0.05f, -0.7f), -10);
 		currentLevelGUIInstance.transform.parent = transform;
 		currentLevelGUIInstance.name = "currentLevelGUI";
 		currentLevelGUIText = (TextMesh)currentLevelGUIInstance.GetComponent(typeof(TextMesh));
@@ -217,7 +217,7 @@ public class JsMenu : MonoBehaviour
 			{
 				// active
 				nextPageIndicatorInstance = (GameObject)Object.Instantiate(nextPageIndicator, ScreenProps.NextPageIndicatorPositionBot(nextPageIndicator, i, num), Quaternion.identity);
-				nextPageIndicatorInstance.transform.localScale = new Vector3((float)0.4, (float)0.4, (float)0.4);
+				nextPageIndicatorInstance.transform.localScale = new Vector3(0.4f, 0.4f, 0.4f);
 				nextPageIndicatorInstance.name = RuntimeServices.op_Addition((RuntimeServices.op_Addition(nextPageIndicator.name, "_")), i);
 			}
 			else 
@@ -802,11 +802,11 @@ public class JsMenu : MonoBehaviour
 		{
 			if ((currentTarget.name == "Title Menu"))
 			{
-				animations.Scale(tooltipInstance, new Vector3((float)0, (float)0, (float)1), new Vector3((float)5, (float)7, (float)1), new Vector3((float)0, (float)0, (float)- 1), new Vector3((float)0, (float)0, (float)- 1), (float)30, (float)0);
+				animations.Scale(tooltipInstance, new Vector3(0, 0, 1), new Vector3(5, 7, 1), new Vector3(0, 0, -1), new Vector3(0, 0, -1), 30, 0);
 			}
 			else 
 			{
-				animations.Scale(tooltipInstance, new Vector3((float)0, (float)0, (float)1), new Vector3((float)5, (float)7, (float)1), new Vector3(ScreenProps.CornerBR(0).x, ScreenProps.CornerBR(0).y, (float)- 1), new Vector3((float)0, (float)0, (float)- 1), (float)31, (float)50.01);
+				animations.Scale(tooltipInstance, new Vector3(0, 0, 1), new Vector3(5, 7, 1), new Vector3(ScreenProps.CornerBR(0).x, ScreenProps.CornerBR(0).y, -1), new Vector3(0, 0, -1), 31, 50.01f);
 			}
 		}
 		if (animations.scalePressed == 0 && questionMarkRef != null)
@@ -845,15 +845,15 @@ public class JsMenu : MonoBehaviour
 	
 	public virtual void CreateTooltip(Vector3 pos, GameObject button)
 	{
-		tooltipInstance = (GameObject)Object.Instantiate(tooltip, pos, Quaternion.Euler((float)180, (float)0, (float)0));
+		tooltipInstance = (GameObject)Object.Instantiate(tooltip, pos, Quaternion.Euler(180, 0, 0));
 		tooltipInstance.name = tooltip.name;
 		if (button != null)
 		{
-			buttonClaimInstance = (GameObject)Object.Instantiate(buttonClaim, new Vector3((float)0, (float)0, (float)0), Quaternion.identity);
+			buttonClaimInstance = (GameObject)Object.Instantiate(buttonClaim, new Vector3(0, 0, 0), Quaternion.identity);
 			buttonClaimInstance.name = buttonClaim.name;
 			buttonClaimInstance.transform.parent = tooltipInstance.transform;
-			buttonClaimInstance.transform.localScale = new Vector3((float)0.25, (float)0.125, (float)1);
-			buttonClaimInstance.transform.localPosition = new Vector3((float)0, (float)0.6, (float)0.6);
+			buttonClaimInstance.transform.localScale = new Vector3(0.25f, 0.125f, 1);
+			buttonClaimInstance.transform.localPosition = new Vector3(0, 0.6f, 0.6f);
 		}
 		if ((currentTarget.name == "Gameplay Settings"))
 		{
@@ -882,16 +882,16 @@ public class JsMenu : MonoBehaviour
 		GameObject textInstance = (GameObject)Object.Instantiate(tooltipText, transform.position, Quaternion.identity);
 		textInstance.name = tooltipText.name;
 		textInstance.transform.parent = parent.transform;
-		textInstance.transform.localScale = new Vector3((float)0.175, (float)0.125, (float)0);
-		textInstance.transform.localPosition = new Vector3((float)0, (float)-0.75, (float)1.1);
+		textInstance.transform.localScale = new Vector3(0.175f, 0.125f, 0);
+		textInstance.transform.localPosition = new Vector3(0, -0.75f, 1.1f);
 	}
 	
 	public virtual void CreateGooglePlayButton()
 	{
-		Vector2 offset = new Vector2((float)-1, (float)0);
+		Vector2 offset = new Vector2(-1, 0);
 		googlePlayButtonPosition = ScreenProps.GUIObjectPositionBC(googlePlay) + (Vector3)offset;
-		googlePlayButtonHiddenPosition = googlePlayButtonPosition - new Vector3((float)0, (float)3, (float)0);
-		googlePlayButtonInstance = (GameObject)Object.Instantiate(googlePlay, googlePlayButtonHiddenPosition, Quaternion.Euler((float)0, (float)0, (float)- 90));
+		googlePlayButtonHiddenPosition = googlePlayButtonPosition - new Vector3(0, 3, 0);
+		googlePlayButtonInstance = (GameObject)Object.Instantiate(googlePlay, googlePlayButtonHiddenPosition, Quaternion.Euler(0, 0, -90));
 		googlePlayButtonInstance.name = googlePlay.name;
 		googlePlayButtonInstance.transform.parent = transform;
 	}
@@ -901,7 +901,7 @@ public class JsMenu : MonoBehaviour
 		// The sign-in button sits in view only on the title menu (empty history). Otherwise it
 		// eases 3 units down out of view. The step 12·deltaTime makes the approach speed
 		// independent of frame rate.
-		Vector3 newPosition = (menuHistory.length != 0) ? googlePlayButtonPosition - new Vector3((float)0, (float)3, (float)0) : googlePlayButtonPosition;
+		Vector3 newPosition = (menuHistory.length != 0) ? googlePlayButtonPosition - new Vector3(0, 3, 0) : googlePlayButtonPosition;
 		if (googlePlayButtonInstance.transform.position != newPosition)
 		{
 			googlePlayButtonInstance.transform.position = Vector3.Slerp(googlePlayButtonInstance.transform.position, newPosition, 12 * Time.deltaTime);

@@ -28,13 +28,13 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.buttonPlusPressed == flag)
 		{
 			EventStates.buttonPlusPressed = false;
-			int num4 = PlayerPrefs.GetInt("soundVolume", 10);
-			if (num4 < 10)
+			int soundVolume = PlayerPrefs.GetInt("soundVolume", 10);
+			if (soundVolume < 10)
 			{
-				num4++;
-				PlayerPrefs.SetInt("soundVolume", num4);
-				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource, num4);
-				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource2, num4);
+				soundVolume++;
+				PlayerPrefs.SetInt("soundVolume", soundVolume);
+				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource, soundVolume);
+				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource2, soundVolume);
 			}
 			else
 			{
@@ -46,13 +46,13 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.buttonMinusPressed == flag)
 		{
 			EventStates.buttonMinusPressed = false;
-			int num5 = PlayerPrefs.GetInt("soundVolume", 10);
-			if (num5 > 1)
+			int soundVolume = PlayerPrefs.GetInt("soundVolume", 10);
+			if (soundVolume > 1)
 			{
-				num5--;
-				PlayerPrefs.SetInt("soundVolume", num5);
-				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource, num5);
-				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource2, num5);
+				soundVolume--;
+				PlayerPrefs.SetInt("soundVolume", soundVolume);
+				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource, soundVolume);
+				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource2, soundVolume);
 			}
 			else
 			{
@@ -64,13 +64,13 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.volumeButtonPlusPressed == flag)
 		{
 			EventStates.volumeButtonPlusPressed = false;
-			int num7 = PlayerPrefs.GetInt("musicVolume", 10);
-			if (num7 < 10)
+			int musicVolume = PlayerPrefs.GetInt("musicVolume", 10);
+			if (musicVolume < 10)
 			{
-				num7++;
-				PlayerPrefs.SetInt("musicVolume", num7);
-				Sounds.instance.SoundVolume(Sounds.mainMusicAudioSource, num7);
-				Sounds.instance.SoundVolume(Sounds.mainAmbientSource, num7);
+				musicVolume++;
+				PlayerPrefs.SetInt("musicVolume", musicVolume);
+				Sounds.instance.SoundVolume(Sounds.mainMusicAudioSource, musicVolume);
+				Sounds.instance.SoundVolume(Sounds.mainAmbientSource, musicVolume);
 			}
 			else
 			{
@@ -82,13 +82,13 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.volumeButtonMinusPressed == flag)
 		{
 			EventStates.volumeButtonMinusPressed = false;
-			int num10 = PlayerPrefs.GetInt("musicVolume", 10);
-			if (num10 > 1)
+			int musicVolume = PlayerPrefs.GetInt("musicVolume", 10);
+			if (musicVolume > 1)
 			{
-				num10--;
-				PlayerPrefs.SetInt("musicVolume", num10);
-				Sounds.instance.SoundVolume(Sounds.mainMusicAudioSource, num10);
-				Sounds.instance.SoundVolume(Sounds.mainAmbientSource, num10);
+				musicVolume--;
+				PlayerPrefs.SetInt("musicVolume", musicVolume);
+				Sounds.instance.SoundVolume(Sounds.mainMusicAudioSource, musicVolume);
+				Sounds.instance.SoundVolume(Sounds.mainAmbientSource, musicVolume);
 			}
 			else
 			{

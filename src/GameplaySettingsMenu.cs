@@ -31,12 +31,12 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.buttonPlusPressed == flag)
 		{
 			EventStates.buttonPlusPressed = false;
-			int num4 = PlayerPrefs.GetInt("offCubeRotation", 5);
-			if (num4 < 10)
+			int offRotation = PlayerPrefs.GetInt("offCubeRotation", 5);
+			if (offRotation < 10)
 			{
-				num4++;
-				PlayerPrefs.SetInt("offCubeRotation", num4);
-				Settings.offCubeRotation = num4;
+				offRotation++;
+				PlayerPrefs.SetInt("offCubeRotation", offRotation);
+				Settings.offCubeRotation = offRotation;
 			}
 			else
 			{
@@ -47,12 +47,12 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.buttonMinusPressed == flag)
 		{
 			EventStates.buttonMinusPressed = false;
-			int num5 = PlayerPrefs.GetInt("offCubeRotation", 5);
-			if (num5 > 1)
+			int offRotation = PlayerPrefs.GetInt("offCubeRotation", 5);
+			if (offRotation > 1)
 			{
-				num5--;
-				PlayerPrefs.SetInt("offCubeRotation", num5);
-				Settings.offCubeRotation = num5;
+				offRotation--;
+				PlayerPrefs.SetInt("offCubeRotation", offRotation);
+				Settings.offCubeRotation = offRotation;
 			}
 			else
 			{
@@ -63,12 +63,12 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.volumeButtonPlusPressed == flag)
 		{
 			EventStates.volumeButtonPlusPressed = false;
-			int num7 = PlayerPrefs.GetInt("onCubeRotation", 5);
-			if (num7 < 10)
+			int onRotation = PlayerPrefs.GetInt("onCubeRotation", 5);
+			if (onRotation < 10)
 			{
-				num7++;
-				PlayerPrefs.SetInt("onCubeRotation", num7);
-				Settings.onCubeRotation = num7;
+				onRotation++;
+				PlayerPrefs.SetInt("onCubeRotation", onRotation);
+				Settings.onCubeRotation = onRotation;
 			}
 			else
 			{
@@ -79,12 +79,12 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.volumeButtonMinusPressed == flag)
 		{
 			EventStates.volumeButtonMinusPressed = false;
-			int num10 = PlayerPrefs.GetInt("onCubeRotation", 5);
-			if (num10 > 1)
+			int onRotation = PlayerPrefs.GetInt("onCubeRotation", 5);
+			if (onRotation > 1)
 			{
-				num10--;
-				PlayerPrefs.SetInt("onCubeRotation", num10);
-				Settings.onCubeRotation = num10;
+				onRotation--;
+				PlayerPrefs.SetInt("onCubeRotation", onRotation);
+				Settings.onCubeRotation = onRotation;
 			}
 			else
 			{

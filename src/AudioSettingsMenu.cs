@@ -20,12 +20,9 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
-		int num = PlayerPrefs.GetInt("soundVolume", 10);
-		this.soundVolumeValue.text = num.ToString();
-		int num2 = PlayerPrefs.GetInt("musicVolume", 10);
-		this.musicVolumeValue.text = num2.ToString();
-		if (EventStates.buttonPlusPressed == flag)
+		this.soundVolumeValue.text = PlayerPrefs.GetInt("soundVolume", 10).ToString();
+		this.musicVolumeValue.text = PlayerPrefs.GetInt("musicVolume", 10).ToString();
+		if (EventStates.buttonPlusPressed)
 		{
 			EventStates.buttonPlusPressed = false;
 			int soundVolume = PlayerPrefs.GetInt("soundVolume", 10);
@@ -43,7 +40,7 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource2, 10);
 			}
 		}
-		if (EventStates.buttonMinusPressed == flag)
+		if (EventStates.buttonMinusPressed)
 		{
 			EventStates.buttonMinusPressed = false;
 			int soundVolume = PlayerPrefs.GetInt("soundVolume", 10);
@@ -61,7 +58,7 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 				Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource2, 0);
 			}
 		}
-		if (EventStates.volumeButtonPlusPressed == flag)
+		if (EventStates.volumeButtonPlusPressed)
 		{
 			EventStates.volumeButtonPlusPressed = false;
 			int musicVolume = PlayerPrefs.GetInt("musicVolume", 10);
@@ -79,7 +76,7 @@ public class AudioSettingsMenu : UnityEngine.MonoBehaviour
 				Sounds.instance.SoundVolume(Sounds.mainAmbientSource, 10);
 			}
 		}
-		if (EventStates.volumeButtonMinusPressed == flag)
+		if (EventStates.volumeButtonMinusPressed)
 		{
 			EventStates.volumeButtonMinusPressed = false;
 			int musicVolume = PlayerPrefs.GetInt("musicVolume", 10);

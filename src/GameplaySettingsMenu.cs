@@ -23,12 +23,9 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
-		int num = PlayerPrefs.GetInt("offCubeRotation", 5);
-		this.offCubeRotSetRef.text = num.ToString();
-		int num2 = PlayerPrefs.GetInt("onCubeRotation", 5);
-		this.onCubeRotSetRef.text = num2.ToString();
-		if (EventStates.buttonPlusPressed == flag)
+		this.offCubeRotSetRef.text = PlayerPrefs.GetInt("offCubeRotation", 5).ToString();
+		this.onCubeRotSetRef.text = PlayerPrefs.GetInt("onCubeRotation", 5).ToString();
+		if (EventStates.buttonPlusPressed)
 		{
 			EventStates.buttonPlusPressed = false;
 			int offRotation = PlayerPrefs.GetInt("offCubeRotation", 5);
@@ -44,7 +41,7 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 				Settings.offCubeRotation = 10;
 			}
 		}
-		if (EventStates.buttonMinusPressed == flag)
+		if (EventStates.buttonMinusPressed)
 		{
 			EventStates.buttonMinusPressed = false;
 			int offRotation = PlayerPrefs.GetInt("offCubeRotation", 5);
@@ -60,7 +57,7 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 				Settings.offCubeRotation = 1;
 			}
 		}
-		if (EventStates.volumeButtonPlusPressed == flag)
+		if (EventStates.volumeButtonPlusPressed)
 		{
 			EventStates.volumeButtonPlusPressed = false;
 			int onRotation = PlayerPrefs.GetInt("onCubeRotation", 5);
@@ -76,7 +73,7 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 				Settings.onCubeRotation = 10;
 			}
 		}
-		if (EventStates.volumeButtonMinusPressed == flag)
+		if (EventStates.volumeButtonMinusPressed)
 		{
 			EventStates.volumeButtonMinusPressed = false;
 			int onRotation = PlayerPrefs.GetInt("onCubeRotation", 5);
@@ -92,8 +89,7 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 				Settings.onCubeRotation = 0;
 			}
 		}
-		int num11 = PlayerPrefs.GetInt("unbreakablePipes", 0);
-		if (num11 == 0)
+		if (PlayerPrefs.GetInt("unbreakablePipes", 0) == 0)
 		{
 			this.unbreakablePipesValue.text = "OFF";
 		}
@@ -101,11 +97,10 @@ public class GameplaySettingsMenu : UnityEngine.MonoBehaviour
 		{
 			this.unbreakablePipesValue.text = "ON";
 		}
-		if (EventStates.buttonUnbreakablePipesPressed == flag)
+		if (EventStates.buttonUnbreakablePipesPressed)
 		{
 			EventStates.buttonUnbreakablePipesPressed = false;
-			int num13 = PlayerPrefs.GetInt("unbreakablePipes", 0);
-			if (num13 == 0)
+			if (PlayerPrefs.GetInt("unbreakablePipes", 0) == 0)
 			{
 				PlayerPrefs.SetInt("unbreakablePipes", 1);
 				Settings.unbreakablePipes = 1;

@@ -36,20 +36,20 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 	public virtual void Update()
 	{
 		bool flag = true;
-		string s = PlayerPrefs.GetString("graphicsType", "goo");
-		if (s == "goo")
+		string graphicsType = PlayerPrefs.GetString("graphicsType", "goo");
+		if (graphicsType == "goo")
 		{
 			this.pipeTypeValue.text = "SIMPLE";
 		}
 		else
 		{
-			if (s == "pipe")
+			if (graphicsType == "pipe")
 			{
 				this.pipeTypeValue.text = "REALISTIC";
 			}
 			else
 			{
-				if (s == "hpipe")
+				if (graphicsType == "hpipe")
 				{
 					this.pipeTypeValue.text = "MIXED";
 				}
@@ -58,22 +58,22 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.pipeTypeSettingPressed == flag)
 		{
 			EventStates.pipeTypeSettingPressed = false;
-			string s2 = PlayerPrefs.GetString("graphicsType", "goo");
-			if (s2 == "goo")
+			string oldGraphicsType = PlayerPrefs.GetString("graphicsType", "goo");
+			if (oldGraphicsType == "goo")
 			{
 				PlayerPrefs.SetString("graphicsType", "pipe");
 				GraphicsCollection.SetGraphics("pipe", PlayerPrefs.GetString("graphicsQuality", "hi"));
 			}
 			else
 			{
-				if (s2 == "pipe")
+				if (oldGraphicsType == "pipe")
 				{
 					PlayerPrefs.SetString("graphicsType", "hpipe");
 					GraphicsCollection.SetGraphics("hpipe", PlayerPrefs.GetString("graphicsQuality", "hi"));
 				}
 				else
 				{
-					if (s2 == "hpipe")
+					if (oldGraphicsType == "hpipe")
 					{
 						PlayerPrefs.SetString("graphicsType", "goo");
 						GraphicsCollection.SetGraphics("goo", PlayerPrefs.GetString("graphicsQuality", "hi"));
@@ -81,20 +81,20 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 				}
 			}
 		}
-		string s3 = PlayerPrefs.GetString("graphicsQuality", "med");
-		if (s3 == "lo")
+		string graphicsQuality = PlayerPrefs.GetString("graphicsQuality", "med");
+		if (graphicsQuality == "lo")
 		{
 			this.pipeQualityValue.text = "LOW";
 		}
 		else
 		{
-			if (s3 == "med")
+			if (graphicsQuality == "med")
 			{
 				this.pipeQualityValue.text = "MEDIUM";
 			}
 			else
 			{
-				if (s3 == "hi")
+				if (graphicsQuality == "hi")
 				{
 					this.pipeQualityValue.text = "HIGH";
 				}
@@ -103,22 +103,22 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 		if (EventStates.pipeQualitySettingPressed == flag)
 		{
 			EventStates.pipeQualitySettingPressed = false;
-			string s4 = PlayerPrefs.GetString("graphicsQuality", "med");
-			if (s4 == "lo")
+			string oldGraphicsQuality = PlayerPrefs.GetString("graphicsQuality", "med");
+			if (oldGraphicsQuality == "lo")
 			{
 				PlayerPrefs.SetString("graphicsQuality", "med");
 				GraphicsCollection.SetGraphics(PlayerPrefs.GetString("graphicsType", "goo"), "med");
 			}
 			else
 			{
-				if (s4 == "med")
+				if (oldGraphicsQuality == "med")
 				{
 					PlayerPrefs.SetString("graphicsQuality", "hi");
 					GraphicsCollection.SetGraphics(PlayerPrefs.GetString("graphicsType", "goo"), "hi");
 				}
 				else
 				{
-					if (s4 == "hi")
+					if (oldGraphicsQuality == "hi")
 					{
 						PlayerPrefs.SetString("graphicsQuality", "lo");
 						GraphicsCollection.SetGraphics(PlayerPrefs.GetString("graphicsType", "goo"), "lo");
@@ -126,14 +126,14 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 				}
 			}
 		}
-		string s5 = PlayerPrefs.GetString("shaderLevel", "lo");
-		if (s5 == "lo")
+		string shaderLevel = PlayerPrefs.GetString("shaderLevel", "lo");
+		if (shaderLevel == "lo")
 		{
 			this.shaderQualityValue.text = "LOW";
 		}
 		else
 		{
-			if (s5 == "hi")
+			if (shaderLevel == "hi")
 			{
 				this.shaderQualityValue.text = "HIGH";
 			}

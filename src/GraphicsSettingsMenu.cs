@@ -35,7 +35,6 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		string graphicsType = PlayerPrefs.GetString("graphicsType", "goo");
 		if (graphicsType == "goo")
 		{
@@ -55,7 +54,7 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 				}
 			}
 		}
-		if (EventStates.pipeTypeSettingPressed == flag)
+		if (EventStates.pipeTypeSettingPressed)
 		{
 			EventStates.pipeTypeSettingPressed = false;
 			string oldGraphicsType = PlayerPrefs.GetString("graphicsType", "goo");
@@ -100,7 +99,7 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 				}
 			}
 		}
-		if (EventStates.pipeQualitySettingPressed == flag)
+		if (EventStates.pipeQualitySettingPressed)
 		{
 			EventStates.pipeQualitySettingPressed = false;
 			string oldGraphicsQuality = PlayerPrefs.GetString("graphicsQuality", "med");
@@ -138,11 +137,10 @@ public class GraphicsSettingsMenu : UnityEngine.MonoBehaviour
 				this.shaderQualityValue.text = "HIGH";
 			}
 		}
-		if (EventStates.shaderLevelSettingPressed == flag)
+		if (EventStates.shaderLevelSettingPressed)
 		{
 			EventStates.shaderLevelSettingPressed = false;
-			string s6 = PlayerPrefs.GetString("shaderLevel", "lo");
-			if (s6 == "lo")
+			if (PlayerPrefs.GetString("shaderLevel", "lo") == "lo")
 			{
 				PlayerPrefs.SetString("shaderLevel", "hi");
 			}

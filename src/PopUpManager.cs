@@ -85,36 +85,36 @@ public class PopUpManager : UnityEngine.MonoBehaviour
 		if ((UnityEngine.Object)PopUpManager.overlayInstance == (UnityEngine.Object)null) return;
 		UnityEngine.Material material = PopUpManager.overlayInstance.renderer.material;
 		if (!(material.color.a <= PopUpManager.BACKGROUND_FINAL_ALPHA * 0.99f)) return;
-		float value = UnityEngine.Mathf.Lerp(material.color.a, PopUpManager.BACKGROUND_FINAL_ALPHA, 10 * UnityEngine.Time.deltaTime);
+		float alpha = UnityEngine.Mathf.Lerp(material.color.a, PopUpManager.BACKGROUND_FINAL_ALPHA, 10 * UnityEngine.Time.deltaTime);
 		UnityEngine.Color color = material.color;
-		material.color = color = new UnityEngine.Color(color.r, color.g, color.b, value);
+		material.color = color = new UnityEngine.Color(color.r, color.g, color.b, alpha);
 	}
 
 	public static void Hide()
 	{
 		UnityEngine.Object.Destroy(PopUpManager.instance.popupInstance);
 		PopUpManager.overlayInstance.active = false;
-		UnityEngine.Color color1 = PopUpManager.overlayInstance.renderer.material.color;
-		PopUpManager.overlayInstance.renderer.material.color = color1 = new UnityEngine.Color(color1.r, color1.g, color1.b, 0);
+		UnityEngine.Color color = PopUpManager.overlayInstance.renderer.material.color;
+		PopUpManager.overlayInstance.renderer.material.color = color = new UnityEngine.Color(color.r, color.g, color.b, 0);
 		PopUpManager.CheckPopUpBuffer();
 	}
 
 	private static void CheckPopUpBuffer()
 	{
 		if (!(PopUpManager.popupBuffer.length > 0)) return;
-		object temp_0 = PopUpManager.popupBuffer.Shift();
-		UnityScript.Lang.Array temp_1 = temp_0 is UnityScript.Lang.Array ? (UnityScript.Lang.Array)temp_0 : (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(temp_0, typeof(UnityScript.Lang.Array));
+		object queued = PopUpManager.popupBuffer.Shift();
+		UnityScript.Lang.Array entry = queued is UnityScript.Lang.Array ? (UnityScript.Lang.Array)queued : (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(queued, typeof(UnityScript.Lang.Array));
 		PopUpManager.overlayInstance.active = true;
 		float value = PopUpManager.BACKGROUND_FINAL_ALPHA;
-		UnityEngine.Color color1 = PopUpManager.overlayInstance.renderer.material.color;
-		PopUpManager.overlayInstance.renderer.material.color = color1 = new UnityEngine.Color(color1.r, color1.g, color1.b, value);
+		UnityEngine.Color color = PopUpManager.overlayInstance.renderer.material.color;
+		PopUpManager.overlayInstance.renderer.material.color = color = new UnityEngine.Color(color.r, color.g, color.b, value);
 		PopUpManager temp_2 = PopUpManager.instance;
-		object temp_3 = temp_1[0];
-		string temp_4 = temp_3 is string ? (string)temp_3 : (string)Boo.Lang.Runtime.RuntimeServices.Coerce(temp_3, typeof(string));
-		object temp_5 = temp_1[1];
-		Boo.Lang.ICallable temp_6 = temp_5 is Boo.Lang.ICallable ? (Boo.Lang.ICallable)temp_5 : (Boo.Lang.ICallable)Boo.Lang.Runtime.RuntimeServices.Coerce(temp_5, typeof(Boo.Lang.ICallable));
-		object temp_7 = temp_1[2];
-		temp_2.CreatePopUp(temp_4, temp_6, temp_7 is Boo.Lang.ICallable ? (Boo.Lang.ICallable)temp_7 : (Boo.Lang.ICallable)Boo.Lang.Runtime.RuntimeServices.Coerce(temp_7, typeof(Boo.Lang.ICallable)));
+		object nameValue = entry[0];
+		string popUpName = nameValue is string ? (string)nameValue : (string)Boo.Lang.Runtime.RuntimeServices.Coerce(nameValue, typeof(string));
+		object yesValue = entry[1];
+		Boo.Lang.ICallable yesCall = yesValue is Boo.Lang.ICallable ? (Boo.Lang.ICallable)yesValue : (Boo.Lang.ICallable)Boo.Lang.Runtime.RuntimeServices.Coerce(yesValue, typeof(Boo.Lang.ICallable));
+		object noValue = entry[2];
+		temp_2.CreatePopUp(popUpName, yesCall, noValue is Boo.Lang.ICallable ? (Boo.Lang.ICallable)noValue : (Boo.Lang.ICallable)Boo.Lang.Runtime.RuntimeServices.Coerce(noValue, typeof(Boo.Lang.ICallable)));
 	}
 
 	public static void ButtonPressed(string buttonName)
@@ -165,8 +165,8 @@ public class PopUpManager : UnityEngine.MonoBehaviour
 		PopUpManager.overlayInstance.transform.localScale = new UnityEngine.Vector3(20, 20, 20);
 		PopUpManager.overlayInstance.AddComponent(typeof(UnityEngine.BoxCollider));
 		PopUpManager.overlayInstance.renderer.material.shader = UnityEngine.Shader.Find("Sprites/Default");
-		UnityEngine.Color color1 = PopUpManager.overlayInstance.renderer.material.color;
-		PopUpManager.overlayInstance.renderer.material.color = color1 = new UnityEngine.Color(color1.r, color1.g, color1.b, 0);
+		UnityEngine.Color color = PopUpManager.overlayInstance.renderer.material.color;
+		PopUpManager.overlayInstance.renderer.material.color = color = new UnityEngine.Color(color.r, color.g, color.b, 0);
 		PopUpManager.overlayInstance.active = false;
 		UnityEngine.Object.DontDestroyOnLoad(PopUpManager.overlayInstance);
 	}

@@ -67,10 +67,9 @@ public class PopUpManager : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		PopUpManager self = this;
 		if (!PopUpManager.isPopUpActive()) return;
-		self.UpdatePopUp();
-		self.UpdateOverlay();
+		this.UpdatePopUp();
+		this.UpdateOverlay();
 	}
 
 	private void UpdatePopUp()
@@ -105,16 +104,14 @@ public class PopUpManager : UnityEngine.MonoBehaviour
 		object queued = PopUpManager.popupBuffer.Shift();
 		UnityScript.Lang.Array entry = queued is UnityScript.Lang.Array ? (UnityScript.Lang.Array)queued : (UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(queued, typeof(UnityScript.Lang.Array));
 		PopUpManager.overlayInstance.active = true;
-		float value = PopUpManager.BACKGROUND_FINAL_ALPHA;
 		UnityEngine.Color color = PopUpManager.overlayInstance.renderer.material.color;
-		PopUpManager.overlayInstance.renderer.material.color = color = new UnityEngine.Color(color.r, color.g, color.b, value);
-		PopUpManager temp_2 = PopUpManager.instance;
+		PopUpManager.overlayInstance.renderer.material.color = color = new UnityEngine.Color(color.r, color.g, color.b, PopUpManager.BACKGROUND_FINAL_ALPHA);
 		object nameValue = entry[0];
 		string popUpName = nameValue is string ? (string)nameValue : (string)Boo.Lang.Runtime.RuntimeServices.Coerce(nameValue, typeof(string));
 		object yesValue = entry[1];
 		Boo.Lang.ICallable yesCall = yesValue is Boo.Lang.ICallable ? (Boo.Lang.ICallable)yesValue : (Boo.Lang.ICallable)Boo.Lang.Runtime.RuntimeServices.Coerce(yesValue, typeof(Boo.Lang.ICallable));
 		object noValue = entry[2];
-		temp_2.CreatePopUp(popUpName, yesCall, noValue is Boo.Lang.ICallable ? (Boo.Lang.ICallable)noValue : (Boo.Lang.ICallable)Boo.Lang.Runtime.RuntimeServices.Coerce(noValue, typeof(Boo.Lang.ICallable)));
+		PopUpManager.instance.CreatePopUp(popUpName, yesCall, noValue is Boo.Lang.ICallable ? (Boo.Lang.ICallable)noValue : (Boo.Lang.ICallable)Boo.Lang.Runtime.RuntimeServices.Coerce(noValue, typeof(Boo.Lang.ICallable)));
 	}
 
 	public static void ButtonPressed(string buttonName)

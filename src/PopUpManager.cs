@@ -34,9 +34,9 @@ public class PopUpManager : UnityEngine.MonoBehaviour
 	public static string BUTTON_NO = "buttonNo";
 	public virtual void Awake()
 	{
-		if ((UnityEngine.Object)PopUpManager.instance != (UnityEngine.Object)null) return;
+		if (PopUpManager.instance != null) return;
 		PopUpManager.instance = this;
-		if ((UnityEngine.Object)PopUpManager.overlayInstance == (UnityEngine.Object)null)
+		if (PopUpManager.overlayInstance == null)
 		{
 			this.CreateOverlay();
 		}
@@ -81,7 +81,7 @@ public class PopUpManager : UnityEngine.MonoBehaviour
 
 	private void UpdateOverlay()
 	{
-		if ((UnityEngine.Object)PopUpManager.overlayInstance == (UnityEngine.Object)null) return;
+		if (PopUpManager.overlayInstance == null) return;
 		UnityEngine.Material material = PopUpManager.overlayInstance.renderer.material;
 		if (!(material.color.a <= PopUpManager.BACKGROUND_FINAL_ALPHA * 0.99f)) return;
 		float alpha = UnityEngine.Mathf.Lerp(material.color.a, PopUpManager.BACKGROUND_FINAL_ALPHA, 10 * UnityEngine.Time.deltaTime);

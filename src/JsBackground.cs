@@ -25,8 +25,8 @@ public class JsBackground : MonoBehaviour
     public UnityEngine.Material pipePink;
     public UnityEngine.Material pipeWhite;
     private UnityEngine.Material[] pipeMaterials;
-    private float w;
-    private float h;
+    private float planeWidth;
+    private float planeHeight;
 
     public JsBackground() {
           this.pipeCount = 4;
@@ -48,8 +48,8 @@ public class JsBackground : MonoBehaviour
         Camera cameraRef =Camera.main;
         // Widens the screen size to the pipe plane at z = distance; with the camera at z = -10
         // this scales it by (14 + 10) / 10 = 2.4.
-        w = ScreenProps.screenWidth * ( distance - ((Component)cameraRef).transform.position.z ) / (-((Component)cameraRef).transform.position.z );
-        h = ScreenProps.screenHeight * (distance - ((Component)cameraRef).transform.position.z ) / (-((Component)cameraRef).transform.position.z );
+        planeWidth = ScreenProps.screenWidth * ( distance - ((Component)cameraRef).transform.position.z ) / (-((Component)cameraRef).transform.position.z );
+        planeHeight = ScreenProps.screenHeight * (distance - ((Component)cameraRef).transform.position.z ) / (-((Component)cameraRef).transform.position.z );
         // Each new pipe picks one of these seven materials at random, so none may be left
         // unassigned.
         pipeMaterials = new Material[]{ pipeYellow, pipeGreen, pipeRed, pipeBlue, pipeOrange, pipePink, pipeWhite };
@@ -91,36 +91,36 @@ public class JsBackground : MonoBehaviour
 
     private  void CreatePipe (){
         UnityEngine.Transform newPipe=null;
-        Vector3 nPos=new Vector3((float)0,(float)0,(float)0);
-        Vector3 rot=new Vector3();
+        Vector3 spawnPosition=new Vector3((float)0,(float)0,(float)0);
+        Vector3 spawnAngles=new Vector3();
 
         // Cycles sides in the order top, right, bottom, left, one per pipe.
         pipeSide = ((int) ( (1+pipeSide)%4 ) );
         switch(pipeSide) {
         case 0:
             // Spawns half a pipe length past the visible edge so the pipe starts off screen.
-            nPos = new Vector3(UnityEngine.Random.Range(-w/2, w/2), h/2+halfOfPipeLength, distance);
-            rot = new Vector3((float)0, (float)0, (float)90);
+            spawnPosition = new Vector3(UnityEngine.Random.Range(-planeWidth/2, planeWidth/2), planeHeight/2+halfOfPipeLength, distance);
+            spawnAngles = new Vector3((float)0, (float)0, (float)90);
             break;
         case 1:
             // Side pipes sit sqrt(distanceFromCenter) closer to the camera, about 1.73 units with
             // the default 3.
-            nPos = new Vector3(w/2+halfOfPipeLength, UnityEngine.Random.Range(-h/2, h/2), distance-Mathf.Sqrt(distanceFromCenter));
-            rot = new Vector3((float)0, (float)15, (float)0);
+            spawnPosition = new Vector3(planeWidth/2+halfOfPipeLength, UnityEngine.Random.Range(-planeHeight/2, planeHeight/2), distance-Mathf.Sqrt(distanceFromCenter));
+            spawnAngles = new Vector3((float)0, (float)15, (float)0);
             break;
         case 2:
-            nPos= new Vector3(UnityEngine.Random.Range(-w/2, w/2), -h/2-halfOfPipeLength, distance);
-            rot = new Vector3((float)0, (float)0, (float)-90);
+            spawnPosition= new Vector3(UnityEngine.Random.Range(-planeWidth/2, planeWidth/2), -planeHeight/2-halfOfPipeLength, distance);
+            spawnAngles = new Vector3((float)0, (float)0, (float)-90);
             break;
         case 3:
-            nPos = new Vector3(-w/2-halfOfPipeLength, UnityEngine.Random.Range(-h/2, h/2), distance-Mathf.Sqrt(distanceFromCenter));
-            rot = new Vector3((float)0, (float)345, (float)180);
+            spawnPosition = new Vector3(-planeWidth/2-halfOfPipeLength, UnityEngine.Random.Range(-planeHeight/2, planeHeight/2), distance-Mathf.Sqrt(distanceFromCenter));
+            spawnAngles = new Vector3((float)0, (float)345, (float)180);
             break;            
         }
         // Instantiated from GraphicsCollection.instance, not the pipe field, so that instance must
         // already exist.
-        newPipe = (UnityEngine.Transform) UnityEngine.Component.Instantiate(GraphicsCollection.instance.backgroundPipe, nPos,Quaternion.identity);
-        newPipe.Rotate(rot);
+        newPipe = (UnityEngine.Transform) UnityEngine.Component.Instantiate(GraphicsCollection.instance.backgroundPipe, spawnPosition,Quaternion.identity);
+        newPipe.Rotate(spawnAngles);
         // Parented to the background so that destroying the background also destroys its pipes.
         newPipe.parent = this.transform;
         newPipe.localScale = newPipe.localScale* scale;
@@ -132,7 +132,7 @@ public class JsBackground : MonoBehaviour
     }
 
     /// <summary>
-    /// Only direction 0 changes x, and that uses raw Screen.width, not the widened w.
+    /// Only direction 0 changes x, and that uses raw Screen.width, not the widened planeWidth.
     /// </summary>
     public virtual Vector3 getPosition(int direction ) {
         Vector3 ret=new Vector3((float)0,(float)0,(float)distance);

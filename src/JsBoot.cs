@@ -65,8 +65,8 @@ public class JsBoot : MonoBehaviour
     }
 
     private void  CreateGoAudio (){
-        goAudioInstance =(UnityEngine.GameObject) UnityEngine.Object.Instantiate(((UnityEngine.Object)goAudio),new Vector3(0f,0f,0f),Quaternion.identity) ;
-        goAudioInstance.name = ((UnityEngine.Object)goAudio).name;
+        goAudioInstance =(UnityEngine.GameObject) UnityEngine.Object.Instantiate(goAudio,new Vector3(0f,0f,0f),Quaternion.identity) ;
+        goAudioInstance.name = goAudio.name;
         UnityEngine.Object.DontDestroyOnLoad(goAudioInstance);
         // Sound and music are stored apart, each defaulting to 10 when nothing is saved.
         Sounds.instance.SoundVolume(Sounds.mainSoundEffectAudioSource,PlayerPrefs.GetInt("soundVolume",10));
@@ -76,38 +76,38 @@ public class JsBoot : MonoBehaviour
     }
 
     private void CreateUndestroyableObject(GameObject prefab) {
-        GameObject obj = (UnityEngine.GameObject) UnityEngine.Object.Instantiate(((UnityEngine.Object)prefab),new Vector3(0f,0f,0f),Quaternion.identity) ;
+        GameObject obj = (UnityEngine.GameObject) UnityEngine.Object.Instantiate(prefab,new Vector3(0f,0f,0f),Quaternion.identity) ;
         // Copying the prefab name drops the "(Clone)" suffix, so lookups by name still find the
         // object.
-        obj.name = ((UnityEngine.Object)prefab).name;
+        obj.name = prefab.name;
 
         UnityEngine.Object.DontDestroyOnLoad(obj);
     }
 
     private void CreateMenuContainerInstance() {
-        menuContainerInstance =(UnityEngine.GameObject) UnityEngine.Object.Instantiate(((UnityEngine.Object)menuContainer),new Vector3(0,0,0),Quaternion.identity) ;
-        menuContainerInstance.name = ((UnityEngine.Object)menuContainer).name;
+        menuContainerInstance =(UnityEngine.GameObject) UnityEngine.Object.Instantiate(menuContainer,new Vector3(0,0,0),Quaternion.identity) ;
+        menuContainerInstance.name = menuContainer.name;
 
         UnityEngine.Object.DontDestroyOnLoad(menuContainerInstance);
     }
 
     private void CreateGoParticles() {
-        goParticlesInstance = (GameObject)UnityEngine.Object.Instantiate(((UnityEngine.Object)goParticles),new Vector3(0f,0f,0f),Quaternion.identity) ;
-        goParticlesInstance.name = ((UnityEngine.Object)goParticles).name;
+        goParticlesInstance = (GameObject)UnityEngine.Object.Instantiate(goParticles,new Vector3(0f,0f,0f),Quaternion.identity) ;
+        goParticlesInstance.name = goParticles.name;
 
         UnityEngine.Object.DontDestroyOnLoad(goParticlesInstance);
     }
 
     private void CreateGoBackground() {
-        goBackgroundInstance = (GameObject)UnityEngine.Object.Instantiate(((UnityEngine.Object)goBackground),new Vector3(0f,0f,0f),Quaternion.identity) ;
-        goBackgroundInstance.name = ((UnityEngine.Object)goBackground).name;
+        goBackgroundInstance = (GameObject)UnityEngine.Object.Instantiate(goBackground,new Vector3(0f,0f,0f),Quaternion.identity) ;
+        goBackgroundInstance.name = goBackground.name;
 
         UnityEngine.Object.DontDestroyOnLoad(goBackgroundInstance);
     }
 
     void SelectVideoSettings() {
-        _graphicsInstance = (GameObject) UnityEngine.Object.Instantiate(((UnityEngine.Object)_graphics),new Vector3(0,0,0),Quaternion.identity) ;
-        _graphicsInstance.name = ((UnityEngine.Object)_graphics).name;
+        _graphicsInstance = (GameObject) UnityEngine.Object.Instantiate(_graphics,new Vector3(0,0,0),Quaternion.identity) ;
+        _graphicsInstance.name = _graphics.name;
         // Defaults to "goo" type at "med" quality when nothing has been saved.
         GraphicsCollection.SetGraphics(PlayerPrefs.GetString("graphicsType","goo"), PlayerPrefs.GetString("graphicsQuality","med"));
         UnityEngine.Object.DontDestroyOnLoad(_graphicsInstance);

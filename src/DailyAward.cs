@@ -17,10 +17,10 @@ public class DailyAward : MonoBehaviour
     /// Expects a JsMenu on the same GameObject; without one the tooltip call throws.
     /// </summary>
     public virtual IEnumerator Start () {
-        jsMenuRef = (JsMenu) ((Component)this).gameObject.GetComponent(typeof(JsMenu)) as JsMenu;
+        jsMenuRef = (JsMenu) gameObject.GetComponent(typeof(JsMenu));
         // Places the tooltip at z = -1 on the claim button; the one-second wait afterwards has no
         // later step.
-        jsMenuRef.CreateTooltip(new Vector3( (float)(0), (float)(0), (float)(-1)), jsMenuRef.buttonClaim);
+        jsMenuRef.CreateTooltip(new Vector3( 0, 0, -1), jsMenuRef.buttonClaim);
         yield return new WaitForSeconds (1);
     }
 

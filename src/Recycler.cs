@@ -58,9 +58,9 @@ public class Recycler
 	{
 		// Every tagged child is pooled separately, including the root if tagged.
 		Component[] recyclables = obj.GetComponentsInChildren(typeof(Recyclable));
-		foreach (Recyclable ua in recyclables)
+		foreach (Recyclable recyclable in recyclables)
 		{
-			ua.Recycle();
+			recyclable.Recycle();
 		}
 	}
 
@@ -78,9 +78,9 @@ public class Recycler
 
 	private static string GetId(GameObject obj)
 	{
-		Recyclable ua = (Recyclable)obj.GetComponent(typeof(Recyclable));
+		Recyclable recyclable = (Recyclable)obj.GetComponent(typeof(Recyclable));
 		// Untagged prefabs are pooled by name, so two prefabs with one name share a pool.
-		return ua == null ? obj.name : ua.id;
+		return recyclable == null ? obj.name : recyclable.id;
 	}
 
 	public static void Clear()

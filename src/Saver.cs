@@ -22,10 +22,10 @@ public class Saver : MonoBehaviour
 
 	public static object Load(string key)
 	{
-		string @string = EncryptedPlayerPrefs.GetString(key);
+		string encoded = EncryptedPlayerPrefs.GetString(key);
 		return
-			!string.IsNullOrEmpty(@string)
-			? (new BinaryFormatter().Deserialize(new MemoryStream(System.Convert.FromBase64String(@string))) as object)
+			!string.IsNullOrEmpty(encoded)
+			? (new BinaryFormatter().Deserialize(new MemoryStream(System.Convert.FromBase64String(encoded))) as object)
 			: null;
 	}
 

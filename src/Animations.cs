@@ -17,12 +17,12 @@ public class Animations
     {
         if ((UnityEngine.Object)@object != (UnityEngine.Object)null)
         {
-            float singleDistance = UnityEngine.Vector3.Distance(oldPosition, newPosition);
+            float travelDistance = UnityEngine.Vector3.Distance(oldPosition, newPosition);
 
             if (scalePressed == 1)
             {
                 @object.transform.localScale = UnityEngine.Vector3.MoveTowards(@object.transform.localScale, newScale, scaleSpeed * UnityEngine.Time.deltaTime);
-                @object.transform.localPosition = UnityEngine.Vector3.MoveTowards(@object.transform.localPosition, newPosition, translateSpeed * UnityEngine.Time.deltaTime * singleDistance / 11.8f);
+                @object.transform.localPosition = UnityEngine.Vector3.MoveTowards(@object.transform.localPosition, newPosition, translateSpeed * UnityEngine.Time.deltaTime * travelDistance / 11.8f);
 
                 // Growing ends only once both position and scale reach their targets exactly,
                 // which MoveTowards reaches without overshoot.
@@ -33,7 +33,7 @@ public class Animations
             if (scalePressed == 3)
             {
                 @object.transform.localScale = UnityEngine.Vector3.MoveTowards(@object.transform.localScale, oldScale, scaleSpeed * UnityEngine.Time.deltaTime);
-                @object.transform.localPosition = UnityEngine.Vector3.MoveTowards(@object.transform.localPosition, oldPosition, translateSpeed * UnityEngine.Time.deltaTime * singleDistance / 11.8f);
+                @object.transform.localPosition = UnityEngine.Vector3.MoveTowards(@object.transform.localPosition, oldPosition, translateSpeed * UnityEngine.Time.deltaTime * travelDistance / 11.8f);
 
                 // The object is destroyed at the end of shrinking, so it must not be used again
                 // after the state returns to 0.

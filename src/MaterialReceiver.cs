@@ -17,7 +17,7 @@ public class MaterialReceiver : MonoBehaviour
 	/// </summary>
 	public void SetMaterial(UnityScript.Lang.Array values)
 	{
-		string id = values[0] as string;
+		string groupId = values[0] as string;
 		Color colorValue = (Color)values[1];
 		// The colour is recorded before the id check, so a call meant for another group still
 		// updates it and can cause a later matching call to be skipped.
@@ -26,15 +26,15 @@ public class MaterialReceiver : MonoBehaviour
 			return;
 		}
 		currentColorString = colorValue.ToString();
-		if (this.id != id)
+		if (this.id != groupId)
 		{
 			return;
 		}
-		if (!materialGroups.ContainsKey(id))
+		if (!materialGroups.ContainsKey(groupId))
 		{
-			materialGroups.Add(id, new Hashtable());
+			materialGroups.Add(groupId, new Hashtable());
 		}
-		Hashtable materialGroup = materialGroups[id] as Hashtable;
+		Hashtable materialGroup = materialGroups[groupId] as Hashtable;
 		// The first receiver to show a colour in a group supplies the material; later ones share
 		// it, so changing one changes all.
 		if (!materialGroup.ContainsKey(currentColorString))

@@ -25,7 +25,7 @@ public class Saver : MonoBehaviour
 		string encoded = EncryptedPlayerPrefs.GetString(key);
 		return
 			!string.IsNullOrEmpty(encoded)
-			? (new BinaryFormatter().Deserialize(new MemoryStream(System.Convert.FromBase64String(encoded))) as object)
+			? new BinaryFormatter().Deserialize(new MemoryStream(System.Convert.FromBase64String(encoded)))
 			: null;
 	}
 

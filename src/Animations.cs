@@ -15,7 +15,7 @@ public class Animations
     /// </summary>
     public virtual void Scale(UnityEngine.GameObject @object, UnityEngine.Vector3 oldScale, UnityEngine.Vector3 newScale, UnityEngine.Vector3 oldPosition, UnityEngine.Vector3 newPosition, float scaleSpeed, float translateSpeed)
     {
-        if ((UnityEngine.Object)@object != (UnityEngine.Object)null)
+        if (@object != null)
         {
             float travelDistance = UnityEngine.Vector3.Distance(oldPosition, newPosition);
 
@@ -40,7 +40,7 @@ public class Animations
                 if (@object.transform.localScale == oldScale)
                 {
                     scalePressed = 0;
-                    UnityEngine.Object.Destroy((UnityEngine.Object)@object);
+                    UnityEngine.Object.Destroy(@object);
                 }
             }
 

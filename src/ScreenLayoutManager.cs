@@ -75,8 +75,7 @@ public class ScreenLayoutManager : MonoBehaviour
 
 	public void Update()
 	{
-		Camera camera = Camera.main;
-		Rect viewportSize = camera.pixelRect;
+		Rect viewportSize = Camera.main.pixelRect;
 		// Rect equality is exact, so any pixel change in the camera rectangle triggers a
 		// re-layout.
 		if (lastViewportSize == viewportSize)

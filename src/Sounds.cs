@@ -79,8 +79,7 @@ public class Sounds : MonoBehaviour
 	public void SoundVolume(AudioSource audio, int volume)
 	{
 		// Maps a 0 to 10 setting to volume, e.g. 7 gives 0.7.
-		float value = volume / 10f;
-		audio.volume = value;
+		audio.volume = volume / 10f;
 	}
 
 	public void RandomSound(AudioSource audio)

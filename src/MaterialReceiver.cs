@@ -19,17 +19,15 @@ public class MaterialReceiver : MonoBehaviour
 	{
 		string groupId = values[0] as string;
 		Color colorValue = (Color)values[1];
-		// The colour is recorded before the id check, so a call meant for another group still
-		// updates it and can cause a later matching call to be skipped.
+		if (this.id != groupId)
+		{
+			return;
+		}
 		if (currentColorString != null && currentColorString == colorValue.ToString())
 		{
 			return;
 		}
 		currentColorString = colorValue.ToString();
-		if (this.id != groupId)
-		{
-			return;
-		}
 		if (!materialGroups.ContainsKey(groupId))
 		{
 			materialGroups.Add(groupId, new Hashtable());
